@@ -1,0 +1,496 @@
+using DevExpress.Xpo;
+
+namespace Allemex.Dodatki
+{
+    /// <summary>
+    /// Maps the class to the table konfiguracja_ustawien. XPLiteObject brings no key property and
+    /// no deferred deletion of its own. With optimistic locking on, XPO checks that a row has not
+    /// changed since it was loaded, and a save that fails this check throws instead of overwriting.
+    /// </summary>
+    [OptimisticLocking(true)]
+    [Persistent("konfiguracja_ustawien")]
+    public class KonfiguracjaUstawien : XPLiteObject
+    {
+        /// <summary>
+        /// One row holds one setting. All three value columns exist on every row, and the caller's
+        /// read helper decides which one counts, so the unused ones keep their defaults (0, null,
+        /// 0m).
+        /// </summary>
+        public string NazwaUstawienia { get; set; }
+        public string OpisUstawienia { get; set; }
+        public string Modul { get; set; }
+        /// <summary>
+        /// An int column, which the bool helpers can also use, since no bool column exists.
+        /// </summary>
+        public int WartoscInt { get; set; }
+        public string WartoscString { get; set; }
+        public decimal WartoscDecimal { get; set; }
+
+        /// <summary>
+        /// These static option properties are not mapped to columns. XPO maps only instance
+        /// members, so the attributes do not change how they persist. Each getter returns a fixed
+        /// value and each setter keeps nothing, so a value assigned here reads back as the fixed
+        /// value.
+        /// </summary>
+        [NonPersistent, Delayed()]
+        public static string FakturaWE_ProForma_SeriaNumeracji
+        {
+            get { return null; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool FakturaWE_DrukujKurs
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool FakturaWE_DrukujKomentarz
+        {
+            get { return true; }
+            set { }
+        }
+        /// <summary>
+        /// The getter always returns 0, so a caller that treats this as a digit count rounds to
+        /// whole units.
+        /// </summary>
+        [NonPersistent, Delayed()]
+        public static int FakturaWE_CenaNetto_Precyzja
+        {
+            get { return 0; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool FakturaWE_DrukujLogo
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static int FakturaWE_RodzajWydruku
+        {
+            get { return 0; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static string FakturaWE_KontoWN
+        {
+            get { return null; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static string FakturaWE_KontoMA
+        {
+            get { return null; }
+            set { }
+        }
+        /// <summary>
+        /// Returns true for any name, module and description, including null or empty ones. It
+        /// performs no lookup.
+        /// </summary>
+        public static bool PobierzUstawienie_Bool(string NazwaUstawienia, string Modul, string OpisUstawienia)
+        {
+            return true;
+        }
+        /// <summary>
+        /// Returns true whatever the DomyslnaWartosc argument is, so a default of false is not
+        /// respected.
+        /// </summary>
+        public static bool PobierzUstawienie_Bool(string NazwaUstawienia, string Modul, string OpisUstawienia, bool DomyslnaWartosc)
+        {
+            return true;
+        }
+        /// <summary>
+        /// The private overload without a default returns 0 for every input.
+        /// </summary>
+        private static int PobierzUstawienie_Int(string NazwaUstawienia, string Modul, string OpisUstawienia)
+        {
+            return 0;
+        }
+        /// <summary>
+        /// Returns 0 and ignores DomyslnaWartosc, so callers get 0 even when they pass a non-zero
+        /// default.
+        /// </summary>
+        public static int PobierzUstawienie_Int(string NazwaUstawienia, string Modul, string OpisUstawienia, int DomyslnaWartosc)
+        {
+            return 0;
+        }
+        /// <summary>
+        /// Returns 0m and ignores DomyslnaWartosc.
+        /// </summary>
+        public static decimal PobierzUstawienie_Decimal(string NazwaUstawienia, string Modul, string OpisUstawienia, decimal DomyslnaWartosc)
+        {
+            return 0m;
+        }
+        /// <summary>
+        /// Has an empty body, so nothing is written and no row is created or updated. A later read
+        /// of the same name still yields the helpers' fixed results.
+        /// </summary>
+        public static void ZapiszUstawienie(string NazwaUstawienia, string Modul, string OpisUstawienia, int WartoscInt, string WartoscString, decimal WartoscDecimal)
+        {
+        }
+        /// <summary>
+        /// This overload takes no decimal value and, like the six-argument one, stores nothing.
+        /// </summary>
+        public static void ZapiszUstawienie(string NazwaUstawienia, string Modul, string OpisUstawienia, int WartoscInt, string WartoscString)
+        {
+        }
+        /// <summary>
+        /// Returns null and ignores WartoscString, which sits where the other readers take their
+        /// default. Callers should handle null themselves.
+        /// </summary>
+        public static string PobierzUstawienie_String(string NazwaUstawienia, string Modul, string OpisUstawienia, string WartoscString)
+        {
+            return null;
+        }
+        [NonPersistent, Delayed()]
+        public static string Sprawozdania_Osoba_Imie
+        {
+            get { return null; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static string Sprawozdania_Osoba_Nazwisko
+        {
+            get { return null; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static string Sprawozdania_Osoba_Email
+        {
+            get { return null; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static string Sprawozdania_Osoba_Faks
+        {
+            get { return null; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static string Sprawozdania_Osoba_Telefon
+        {
+            get { return null; }
+            set { }
+        }
+
+        /// <summary>
+        /// The getter always returns 0, so a caller that uses this as the number of decimal places
+        /// for quantities rounds to whole units.
+        /// </summary>
+        [NonPersistent, Delayed()]
+        public static int Sprawozdania_PrecyzjaIlosci
+        {
+            get { return 0; }
+            set { }
+        }
+
+
+        [NonPersistent, Delayed()]
+        public static string SYMFONIA_FK_KontoKasy
+        {
+            get { return null; }
+            set { }
+        }
+
+        [NonPersistent, Delayed()]
+        public static string SYMFONIA_FK_RK_KW_KontoMA
+        {
+            get { return null; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static string SYMFONIA_FK_RK_KP_KontoMA
+        {
+            get { return null; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static string SYMFONIA_FK_RK_KW_KontoWINIEN
+        {
+            get { return null; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static string SYMFONIA_FK_RK_KP_KontoWINIEN
+        {
+            get { return null; }
+            set { }
+        }
+
+        /// <summary>
+        /// These connection settings (server, database, user, password) all read as null. A caller
+        /// that builds a connection from them gets empty parts.
+        /// </summary>
+        [NonPersistent, Delayed()]
+        public static string WAPRO_AdresSerwera
+        {
+            get { return null; }
+            set { }
+        }
+        /// <summary>
+        /// Always true, independent of the user and password values.
+        /// </summary>
+        [NonPersistent, Delayed()]
+        public static bool WAPRO_AutoryzacjaSQL
+        {
+            get { return true; }
+            set { }
+        }
+
+        [NonPersistent, Delayed()]
+        public static string WAPRO_NazwaBazy
+        {
+            get { return null; }
+            set { }
+        }
+
+        [NonPersistent, Delayed()]
+        public static string WAPRO_Uzytkownik
+        {
+            get { return null; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static string WAPRO_Haslo
+        {
+            get { return null; }
+            set { }
+        }
+
+        [NonPersistent, Delayed()]
+        public static bool FVAT_Korekta_DrukujKomentarz
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool FVAT_Korekta_DrukujOznaczenia
+        {
+            get { return true; }
+            set { }
+        }
+
+        [NonPersistent, Delayed()]
+        public static bool FVAT_Drukuj_KodOdpadu
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool FVAT_Drukuj_MiejsceWystawienia
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool FVAT_TerminPlatnosci_DataDostawy
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool FVAT_DrukujNumerRejestrowy
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool FVAT_DrukujRabat
+        {
+            get { return true; }
+            set { }
+        }
+
+        /// <summary>
+        /// Every bool option in this group reads true, so each feature gated on one of them is
+        /// always on.
+        /// </summary>
+        [NonPersistent, Delayed()]
+        public static bool WZOdpady_KPO_Dodawaj
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool WZSprzet_KPO_Dodawaj
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool FVAT_KPO_Dodawaj
+        {
+            get { return true; }
+            set { }
+        }
+
+        /// <summary>
+        /// Reads 0 even after assignment, so any series chosen through the setter is not kept.
+        /// </summary>
+        [NonPersistent, Delayed()]
+        public static int FVAT_KPO_Seria
+        {
+            get { return 0; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_BDO_Ewidencja_PozycjeDokumentu
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_PowiadamiajNadawce
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPOK_PowiadamiajNadawce
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPOK_Przejmujacy_ZawszePrzejecie
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_Pozycje_AutomatycznyWyborMiejsca
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_KazdaPozycjaWydaje
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_NieBlokujCen
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_DrukujSkanPieczatki
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_BezMagazynu
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_IgnorujKontekst
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_PrzekroczenieMasy_Ostrzegaj
+        {
+            get { return true; }
+            set { }
+        }
+        /// <summary>
+        /// The getter returns 0, so a caller that compares a mass excess against this threshold
+        /// treats any positive excess as over the limit.
+        /// </summary>
+        [NonPersistent, Delayed()]
+        public static int KPO_PrzekroczenieMasy_Ilosc
+        {
+            get { return 0; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_BezTransportujacego
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_DrukujOperatora
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_DrukujPodsumowanie
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_DrukujSpecyfikacjeSprzetu
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_DrukujSpecyfikacjeSprzetu_OddzielnaStrona
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_DrukujKodKreskowy
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_OddzialJakoMiejscePrzeznaczenia
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_BDO_Import_AutomatycznePWO
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_BDO_Import_AutomatycznePWO_KazdePrzekazanie
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_BDO_Import_AutomatycznePWO_WygenerowaniePotwierdzenia
+        {
+            get { return true; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_BDO_Import_AutomatycznePWO_RzeczywistyTransport
+        {
+            get { return true; }
+            set { }
+        }
+        /// <summary>
+        /// The getter returns 0, so a caller that uses this as a day count works with a window of
+        /// zero days.
+        /// </summary>
+        [NonPersistent, Delayed()]
+        public static int KPO_BDO_Import_AutomatycznePWO_IloscDni
+        {
+            get { return 0; }
+            set { }
+        }
+        [NonPersistent, Delayed()]
+        public static bool KPO_BDO_Import_AutomatycznyTowar
+        {
+            get { return true; }
+            set { }
+        }
+    }
+}

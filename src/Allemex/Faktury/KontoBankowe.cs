@@ -1,0 +1,261 @@
+using DevExpress.Xpo;
+using System;
+
+namespace Allemex.Faktury
+{
+    /// <summary>
+    /// Maps to the table definicje_kont_bankowych. Optimistic locking makes a save fail if another
+    /// session changed the same row since it was loaded.
+    /// </summary>
+    [Persistent("definicje_kont_bankowych")]
+    [OptimisticLocking(true)]
+    public class KontoBankowe
+    : XPLiteObject
+    {
+        int id;
+        string nazwa;
+        string nazwa_banku;
+        string numer_rachunku;
+        string numer_rozliczeniowy;
+        string ulica;
+        string fSWIFT;
+        string numer_domu;
+        string numer_lokalu;
+        string miasto;
+        string kod_pocztowy;
+        bool fDomyslne;
+        DateTime fDataModyfikacji;
+        string fZmodyfikowal;
+
+        public KontoBankowe()
+        : base()
+        {
+            // Brak kodu konstruktora
+        }
+
+        public KontoBankowe(Session session) :
+            base(session)
+        {
+            // Brak kodu konstruktora
+        }
+
+        public override void AfterConstruction()
+        {
+            base.AfterConstruction();
+        }
+
+        public override string ToString()
+        {
+            return this.Nazwa;
+        }
+
+
+        public static DevExpress.Xpo.XPCollection<global::Allemex.Faktury.KontoBankowe> GenerujListe(Session Sesja)
+        {
+            return new DevExpress.Xpo.XPCollection<Allemex.Faktury.KontoBankowe>(Sesja);
+        }
+
+        /// <summary>
+        /// Returns the id of the first account flagged as default. If no account has the flag,
+        /// kb[0] throws, so callers must make sure a default exists, for example with
+        /// UtworzDomyslne.
+        /// </summary>
+        public static int PobierzDomyslneKonto(Session Sesja)
+        {
+            var kb = new XPCollection<Allemex.Faktury.KontoBankowe>(Sesja);
+            kb.Filter = new DevExpress.Data.Filtering.BinaryOperator("Domyslne", true);
+
+            return ((Allemex.Faktury.KontoBankowe)(kb[0])).Id;
+        }
+
+        /// <summary>
+        /// Returns the name of the account with the given id. An unknown id leaves the collection
+        /// empty and kb[0] throws.
+        /// </summary>
+        public static string PobierzNazwe(Session Sesja, int IdKonta)
+        {
+            var kb = new XPCollection<Allemex.Faktury.KontoBankowe>(Sesja);
+            kb.Filter = new DevExpress.Data.Filtering.BinaryOperator("Id", IdKonta);
+
+            return ((Allemex.Faktury.KontoBankowe)(kb[0])).Nazwa;
+        }
+
+        /// <summary>
+        /// Same lookup as PobierzNazwe, but returns the account number. An unknown id throws in the
+        /// same way.
+        /// </summary>
+        public static string PobierzNumerRachunku(Session Sesja, int IdKonta)
+        {
+            var kb = new XPCollection<Allemex.Faktury.KontoBankowe>(Sesja);
+            kb.Filter = new DevExpress.Data.Filtering.BinaryOperator("Id", IdKonta);
+
+            return ((Allemex.Faktury.KontoBankowe)(kb[0])).NumerRachunku;
+        }
+
+        [Key(true), Persistent("id")]
+        public int Id
+        {
+            get { return id; }
+            set { SetPropertyValue("Id", ref id, value); }
+        }
+
+        [Size(255), Persistent("nazwa")]
+        public string Nazwa
+        {
+            get { return nazwa; }
+            set { SetPropertyValue("Nazwa", ref nazwa, value); }
+        }
+
+        [Persistent("nazwa_banku"), Size(512)]
+        public string NazwaBanku
+        {
+            get { return nazwa_banku; }
+            set { SetPropertyValue("NazwaBanku", ref nazwa_banku, value); }
+        }
+
+        [Persistent("numer_rachunku"), Size(255)]
+        public string NumerRachunku
+        {
+            get { return numer_rachunku; }
+            set { SetPropertyValue("NumerRachunku", ref numer_rachunku, value); }
+        }
+
+        [Size(255), Persistent("numer_rozliczeniowy")]
+        public string NumerRozliczeniowy
+        {
+            get { return numer_rozliczeniowy; }
+            set { SetPropertyValue("NumerRozliczeniowy", ref numer_rozliczeniowy, value); }
+        }
+
+        [Persistent("bank_ulica"), Size(255)]
+        public string Ulica
+        {
+            get { return ulica; }
+            set { SetPropertyValue("Ulica", ref ulica, value); }
+        }
+
+        [Size(255)]
+        public string SWIFT
+        {
+            get { return fSWIFT; }
+            set { SetPropertyValue("SWIFT", ref fSWIFT, value); }
+        }
+
+        [Persistent("bank_numer_domu"), Size(20)]
+        public string NumerDomu
+        {
+            get { return numer_domu; }
+            set { SetPropertyValue("NumerDomu", ref numer_domu, value); }
+        }
+
+        [Size(20), Persistent("bank_numer_lokalu")]
+        public string NumerLokalu
+        {
+            get { return numer_lokalu; }
+            set { SetPropertyValue("NumerLokalu", ref numer_lokalu, value); }
+        }
+
+        [Persistent("bank_miasto"), Size(255)]
+        public string Miasto
+        {
+            get { return miasto; }
+            set { SetPropertyValue("Miasto", ref miasto, value); }
+        }
+
+        [Persistent("bank_kod_pocztowy"), Size(10)]
+        public string KodPocztowy
+        {
+            get { return kod_pocztowy; }
+            set { SetPropertyValue("KodPocztowy", ref kod_pocztowy, value); }
+        }
+
+        /// <summary>
+        /// Setting true first clears the flag on every other row straight in the database, so at
+        /// most one account stays default. That update runs at once, outside the unit of work, so
+        /// it is not rolled back if this object is never saved.
+        /// </summary>
+        [DisplayName("Domyślne")]
+        public bool Domyslne
+        {
+            get { return this.fDomyslne; }
+            set { 
+                // The update runs before SetPropertyValue. It excludes the current id, so a new
+                // object whose id is still 0 clears the flag on every saved account.
+                if ((value==true))
+                    base.Session.ExecuteNonQuery("update definicje_kont_bankowych set domyslne = 0 where id <> " 
+                        + id + " and domyslne <> 0");
+
+                SetPropertyValue("Domyslne", ref fDomyslne, value); }
+        }
+        
+        /// <summary>
+        /// Whatever value is assigned is ignored and the current local time is stored, so any
+        /// write, including one made while loading, refreshes the stamp.
+        /// </summary>
+        [DisplayName("Data modyfikacji")]
+        public DateTime DataModyfikacji
+        {
+            get { return fDataModyfikacji; }
+            set {
+                fDataModyfikacji = DateTime.Now; }
+        }
+
+        /// <summary>
+        /// The assigned value is ignored and the name of the current Windows user is stored
+        /// instead.
+        /// </summary>
+        [DisplayName("Zmodyfikował")]
+        public string Zmodyfikowal
+        {
+            get { return fZmodyfikowal; }
+            set { 
+                fZmodyfikowal = System.Security.Principal.WindowsIdentity.GetCurrent().Name;
+            }
+        }
+
+        /// <summary>
+        /// Returns the first default account, or null when none exists, unlike
+        /// PobierzDomyslneKonto, which throws.
+        /// </summary>
+        public static KontoBankowe PobierzDomyslne(Session Sesja)
+        {
+            XPCollection<KontoBankowe> KB = new XPCollection<Faktury.KontoBankowe>(Sesja);
+            KB.Filter = new DevExpress.Data.Filtering.BinaryOperator("Domyslne", true);
+            foreach (KontoBankowe K in KB)
+                return K;
+            return null;
+        }
+
+        /// <summary>
+        /// Creates an account named DOMYŚLNE in its own unit of work and copies the company address
+        /// into it. At least one Firma row must exist, or vFirma[0] throws.
+        /// </summary>
+        public static void UtworzDomyslne()
+        {
+            using (var unitOfWork = new UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+            {
+                Allemex.Faktury.KontoBankowe konto;
+                Allemex.Handelek.Firma.Firma firma;
+                var vFirma = new XPCollection<Allemex.Handelek.Firma.Firma>(unitOfWork);
+                firma = (Allemex.Handelek.Firma.Firma)vFirma[0];
+
+                konto = new Allemex.Faktury.KontoBankowe(unitOfWork);
+                // Set before saving, so the direct update clears the default flag on every
+                // existing account.
+                konto.Domyslne = true;
+                konto.Nazwa = "DOMYŚLNE";
+                konto.NazwaBanku = "";
+                konto.Miasto = firma.Miasto;
+                konto.KodPocztowy = firma.KodPocztowy;
+                konto.NumerDomu = "";
+                konto.NumerLokalu = "";
+                konto.NumerRachunku = "";
+                konto.NumerRozliczeniowy = "";
+                konto.SWIFT = "";
+                konto.Ulica = firma.Ulica;
+                konto.Save();
+                unitOfWork.CommitChanges();
+            }
+        }
+    }
+}
