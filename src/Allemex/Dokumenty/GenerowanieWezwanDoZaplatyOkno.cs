@@ -1,7 +1,7 @@
 using System;
+using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using Allemex.Opis;
 using Allemex.Dodatki;
 using Allemex.Faktury;
 
@@ -69,6 +69,16 @@ namespace Allemex.Dokumenty
         /// <param name="e">Argumenty zdarzenia.</param>
         private void GenerowanieWezwanDoZaplatyOkno_Load(object sender, EventArgs e)
         {
+            // The box offers every account and shows Konto, or the default account when Konto is
+            // not set.
+            UnitOfWork sesja = new UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer);
+            KontoBankowe wybrane = konto ?? KontoBankowe.PobierzDomyslne(sesja);
+            foreach (KontoBankowe k in KontoBankowe.GenerujListe(sesja))
+            {
+                cmbKontoBankowe.Properties.Items.Add(k);
+                if (wybrane != null && k.Id == wybrane.Id)
+                    cmbKontoBankowe.SelectedItem = k;
+            }
         }
 
         /// <summary>
@@ -94,6 +104,7 @@ namespace Allemex.Dokumenty
             {
                 // The dialog closes with OK only when both the series link and the bank account
                 // have text.
+                this.Konto = (KontoBankowe)cmbKontoBankowe.SelectedItem;
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 this.Close();
             }
@@ -126,22 +137,67 @@ namespace Allemex.Dokumenty
             // kontrolki
             // 
             this.drukuj_automatycznie.Name = "drukuj_automatycznie";
+            this.drukuj_automatycznie.Location = new System.Drawing.Point(130, 142);
+            this.drukuj_automatycznie.Size = new System.Drawing.Size(220, 20);
+            this.drukuj_automatycznie.TabIndex = 5;
+            this.drukuj_automatycznie.Text = "Drukuj automatycznie";
             this.PrzyciskOK.Name = "PrzyciskOK";
             this.PrzyciskOK.Text = "OK";
             this.PrzyciskOK.Click += new System.EventHandler(this.PrzyciskOK_Click);
+            this.PrzyciskOK.Location = new System.Drawing.Point(154, 176);
+            this.PrzyciskOK.Size = new System.Drawing.Size(100, 24);
+            this.PrzyciskOK.TabIndex = 6;
             this.PrzyciskAnuluj.Name = "PrzyciskAnuluj";
             this.PrzyciskAnuluj.Text = "Anuluj";
             this.PrzyciskAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.PrzyciskAnuluj.Location = new System.Drawing.Point(260, 176);
+            this.PrzyciskAnuluj.Size = new System.Drawing.Size(100, 24);
+            this.PrzyciskAnuluj.TabIndex = 7;
             this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Location = new System.Drawing.Point(12, 14);
+            this.labelControl1.Size = new System.Drawing.Size(110, 16);
+            this.labelControl1.TabIndex = 8;
+            this.labelControl1.Text = "Seria dokumentów:";
             this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Location = new System.Drawing.Point(12, 40);
+            this.labelControl2.Size = new System.Drawing.Size(110, 16);
+            this.labelControl2.TabIndex = 9;
+            this.labelControl2.Text = "Data wystawienia:";
             this.link_seria.Name = "link_seria";
+            this.link_seria.Location = new System.Drawing.Point(130, 12);
+            this.link_seria.Size = new System.Drawing.Size(220, 20);
+            this.link_seria.TabIndex = 0;
             this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Location = new System.Drawing.Point(12, 66);
+            this.labelControl3.Size = new System.Drawing.Size(110, 16);
+            this.labelControl3.TabIndex = 10;
+            this.labelControl3.Text = "Termin płatności:";
             this.DataWystawienia.Name = "DataWystawienia";
+            this.DataWystawienia.Location = new System.Drawing.Point(130, 38);
+            this.DataWystawienia.Size = new System.Drawing.Size(220, 20);
+            this.DataWystawienia.TabIndex = 1;
             this.TerminPlatnosci.Name = "TerminPlatnosci";
+            this.TerminPlatnosci.Location = new System.Drawing.Point(130, 64);
+            this.TerminPlatnosci.Size = new System.Drawing.Size(220, 20);
+            this.TerminPlatnosci.TabIndex = 2;
             this.labelControl4.Name = "labelControl4";
+            this.labelControl4.Location = new System.Drawing.Point(12, 92);
+            this.labelControl4.Size = new System.Drawing.Size(110, 16);
+            this.labelControl4.TabIndex = 11;
+            this.labelControl4.Text = "Konto bankowe:";
             this.cmbKontoBankowe.Name = "cmbKontoBankowe";
+            this.cmbKontoBankowe.Location = new System.Drawing.Point(130, 90);
+            this.cmbKontoBankowe.Size = new System.Drawing.Size(220, 20);
+            this.cmbKontoBankowe.TabIndex = 3;
             this.labelControl5.Name = "labelControl5";
+            this.labelControl5.Location = new System.Drawing.Point(12, 118);
+            this.labelControl5.Size = new System.Drawing.Size(110, 16);
+            this.labelControl5.TabIndex = 12;
+            this.labelControl5.Text = "Wystawił:";
             this.Wystawil.Name = "Wystawil";
+            this.Wystawil.Location = new System.Drawing.Point(130, 116);
+            this.Wystawil.Size = new System.Drawing.Size(220, 20);
+            this.Wystawil.TabIndex = 4;
             // 
             // GenerowanieWezwanDoZaplatyOkno
             // 
@@ -150,7 +206,11 @@ namespace Allemex.Dokumenty
                 this.labelControl2, this.link_seria, this.labelControl3, this.DataWystawienia,
                 this.TerminPlatnosci, this.labelControl4, this.cmbKontoBankowe, this.labelControl5,
                 this.Wystawil });
+            this.CancelButton = this.PrzyciskAnuluj;
+            this.ClientSize = new System.Drawing.Size(384, 212);
             this.Name = "GenerowanieWezwanDoZaplatyOkno";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Generowanie wezwań do zapłaty";
             this.Load += new System.EventHandler(this.GenerowanieWezwanDoZaplatyOkno_Load);
             this.ResumeLayout(false);
         }

@@ -228,16 +228,16 @@ namespace Allemex.Faktury
 
         /// <summary>
         /// Creates an account named DOMYŚLNE in its own unit of work and copies the company address
-        /// into it. At least one Firma row must exist, or vFirma[0] throws.
+        /// into it. At least one company record (xPieczatka) must exist, or vFirma[0] throws.
         /// </summary>
         public static void UtworzDomyslne()
         {
             using (var unitOfWork = new UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
             {
                 Allemex.Faktury.KontoBankowe konto;
-                Allemex.Handelek.Firma.Firma firma;
-                var vFirma = new XPCollection<Allemex.Handelek.Firma.Firma>(unitOfWork);
-                firma = (Allemex.Handelek.Firma.Firma)vFirma[0];
+                Allemex.Ustawienia.xPieczatka firma;
+                var vFirma = new XPCollection<Allemex.Ustawienia.xPieczatka>(unitOfWork);
+                firma = (Allemex.Ustawienia.xPieczatka)vFirma[0];
 
                 konto = new Allemex.Faktury.KontoBankowe(unitOfWork);
                 // Set before saving, so the direct update clears the default flag on every

@@ -288,7 +288,7 @@ namespace Allemex.Faktury
             // 
             // Dane
             // 
-            this.Dane.ObjectType = typeof(Allemex.Ustawienia.KontoBankowe);
+            this.Dane.ObjectType = typeof(Allemex.Faktury.KontoBankowe);
             this.Dane.Session = this.SesjaGlowna;
             // 
             // WidokListy
