@@ -13,7 +13,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 
 using Allemex.Dodatki;
-using Allemex.GUI.Interfejs.Okna;
 
 namespace Allemex.GUI.Interfejs.Rozszerzenia
 {
@@ -162,7 +161,7 @@ namespace Allemex.GUI.Interfejs.Rozszerzenia
 
             Polecenie.ItemClick += delegate
             {
-
+                Funkcja(null, new ItemClickEventArgs(Polecenie, null));
             };
 
             Menu.AddItem(Polecenie);
@@ -193,7 +192,7 @@ namespace Allemex.GUI.Interfejs.Rozszerzenia
 
             Polecenie.ItemClick += delegate
             {
-
+                Funkcja(null, new ItemClickEventArgs(Polecenie, null));
             };
 
             Menu.AddItem(Polecenie);
