@@ -14,7 +14,6 @@ using static Allemex.Faktury.Zmienne_globalne_faktury;
 using static Allemex.Pracownicy.Funkcje_Pracownicy;
 using DevExpress.XtraEditors.Filtering;
 using static Allemex.Faktury.Funkcje_LAN;
-using DevExpress.Data.Helpers;
 using Allemex.Faktury;
 using System.Data.Common;
 using System.Security.Cryptography;
