@@ -8,10 +8,8 @@ using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json.Linq;
 using Allemex.LogowanieUzytkownika;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using System.Drawing.Printing;
-using static DevExpress.XtraEditors.Mask.MaskSettings;
 using Newtonsoft.Json.Bson;
 using System.Security.Cryptography;
 using System.Security;
@@ -22,7 +20,6 @@ using WebService.Soap;
 using Allemex.EwidencjaOdpadow.Szablony;
 using Allemex.Helpers;
 using System.Runtime.CompilerServices;
-using DevExpress.XtraEditors.Filtering.Templates;
 using Allemex.Bdo;
 
 namespace Allemex.Ustawienia
