@@ -25,6 +25,7 @@ namespace Allemex.Tests
         public static void Otworz(string plik)
         {
             XpoDefault.DataLayer = XpoDefault.GetDataLayer(SQLiteConnectionProvider.GetConnectionString(plik), AutoCreateOption.DatabaseAndSchema);
+            XpoDefault.Session = null;
         }
     }
 
