@@ -41,7 +41,7 @@ namespace Allemex.Tests
             dsMagazyn.Wybierz(lista, glowny);
 
             lista.Wybierz<Magazyn>(new Magazyn(new UnitOfWork()) { Kod = "M9" });
-            Assert.Same(glowny.Kod, ((Magazyn)lista.SelectedItem).Kod);
+            Assert.Equal("M1", ((Magazyn)lista.SelectedItem).Kod);
             dsMagazyn.Wybierz(lista, -1);
             Assert.Equal("M1", ((Magazyn)lista.SelectedItem).Kod);
 
