@@ -8,9 +8,7 @@ namespace Allemex.Dodatki
     /// so XPO stores none of them as columns. Values live only in process memory and reset to these
     /// initialisers on each start unless other code assigns them.
     /// </summary>
-    [Persistent("konfiguracja_ustawien")]
-    [OptimisticLockingAttribute(true)]
-    public class KonfiguracjaUstawien : XPLiteObject
+    public partial class KonfiguracjaUstawien : XPLiteObject
     {
         #region PZOdpady_ Parametry Etap1
 

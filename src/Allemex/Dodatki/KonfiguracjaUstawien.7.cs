@@ -2,29 +2,8 @@ using DevExpress.Xpo;
 
 namespace Allemex.Dodatki
 {
-    /// <summary>
-    /// Maps the class to the table konfiguracja_ustawien. XPLiteObject brings no key property and
-    /// no deferred deletion of its own. With optimistic locking on, XPO checks that a row has not
-    /// changed since it was loaded, and a save that fails this check throws instead of overwriting.
-    /// </summary>
-    [OptimisticLocking(true)]
-    [Persistent("konfiguracja_ustawien")]
-    public class KonfiguracjaUstawien : XPLiteObject
+    public partial class KonfiguracjaUstawien : XPLiteObject
     {
-        /// <summary>
-        /// One row holds one setting. All three value columns exist on every row, and the caller's
-        /// read helper decides which one counts, so the unused ones keep their defaults (0, null,
-        /// 0m).
-        /// </summary>
-        public string NazwaUstawienia { get; set; }
-        public string OpisUstawienia { get; set; }
-        public string Modul { get; set; }
-        /// <summary>
-        /// An int column, which the bool helpers can also use, since no bool column exists.
-        /// </summary>
-        public int WartoscInt { get; set; }
-        public string WartoscString { get; set; }
-        public decimal WartoscDecimal { get; set; }
 
         /// <summary>
         /// These static option properties are not mapped to columns. XPO maps only instance

@@ -5,37 +5,8 @@ using System.Windows.Forms;
 
 namespace Allemex.Dodatki
 {
-    /// <summary>
-    /// Saved settings record mapped to the "konfiguracja_ustawien" table. Optimistic locking makes
-    /// XPO keep a lock column, so saving a row that another session changed after it was loaded
-    /// fails instead of silently overwriting it. The table name is fixed by the attribute, so
-    /// renaming the class does not move the data.
-    /// </summary>
-    [OptimisticLocking(true)]
-    [Persistent("konfiguracja_ustawien")]
-    public class KonfiguracjaUstawien : XPLiteObject
+    public partial class KonfiguracjaUstawien : XPLiteObject
     {
-
-
-        /// <summary>
-        /// Modul, do którego należy ustawienie
-        /// </summary>
-        public String Modul { get; set; }
-
-        /// <summary>
-        /// Wartosc ustawienia int
-        /// </summary>
-        public int WartoscInt { get; set; }
-
-        /// <summary>
-        /// Wartosc ustawienia String
-        /// </summary>
-        public String WartoscString { get; set; }
-
-        /// <summary>
-        /// Wartosc ustawienia bool
-        /// </summary>
-        public bool WartoscBool { get; set; }
 
 
         #region KonfiguracjaPanelOdbioruOdpadow
@@ -705,14 +676,6 @@ namespace Allemex.Dodatki
         }
 
 
-        /// <summary>
-        /// These two are plain text keys whose values equal their field names. Stored settings are
-        /// matched by the text, not the identifier, so renaming a field leaves the key unchanged.
-        /// Because the fields are not readonly, any code can reassign them, and every later lookup
-        /// that uses them would then follow the new text.
-        /// </summary>
-        public static String Synchronizacja_Magazyn_BezKontrahentow = "Synchronizacja_Magazyn_BezKontrahentow";
-        public static String Synchronizacja_Magazyn_BezPMM = "Synchronizacja_Magazyn_BezPMM";
 
 
 
