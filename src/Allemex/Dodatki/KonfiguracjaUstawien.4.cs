@@ -819,6 +819,40 @@ namespace Allemex.Dodatki
             set { ustawienie("OPTIMA_REJESTR_VAT_FOLDER", @"", value); }
         }
 
+        /// <summary>
+        /// Reads the konfiguracja_ustawien row of this name as the default's type (bool from
+        /// WartoscInt, 1 = true), or returns the default when there is no such row.
+        /// </summary>
+        private static object ustawienie(string klucz, object domyslna)
+        {
+            return PobierzWartosc<object>(klucz, u =>
+            {
+                if (domyslna is bool) return u.WartoscBool;
+                if (domyslna is int) return u.WartoscInt;
+                if (domyslna is decimal) return u.WartoscDecimal;
+                return u.WartoscString;
+            }, domyslna);
+        }
+
+        /// <summary>
+        /// Writes the value into the row of this name, creating it when there is none, with the
+        /// default's type code (System.TypeCode) as TypUstawienia, and commits.
+        /// </summary>
+        private static void ustawienie(string klucz, object domyslna, object wartosc)
+        {
+            using (var sesja = new UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+            {
+                var u = ZnajdzUstawienie(sesja, klucz, true);
+                u.TypUstawienia = (int)System.Type.GetTypeCode(domyslna.GetType());
+                if (domyslna is bool) u.WartoscBool = (bool)wartosc;
+                else if (domyslna is int) u.WartoscInt = (int)wartosc;
+                else if (domyslna is decimal) u.WartoscDecimal = (decimal)wartosc;
+                else u.WartoscString = (string)wartosc;
+                u.Save();
+                sesja.CommitChanges();
+            }
+        }
+
 
     }
 }

@@ -64,63 +64,76 @@ namespace Allemex.Dodatki
             set { }
         }
         /// <summary>
-        /// Returns true for any name, module and description, including null or empty ones. It
-        /// performs no lookup.
+        /// Reads the flag of the row of this name, or false when there is no such row. Module and
+        /// description are not part of the lookup.
         /// </summary>
         public static bool PobierzUstawienie_Bool(string NazwaUstawienia, string Modul, string OpisUstawienia)
         {
-            return true;
+            return PobierzUstawienie_Bool(NazwaUstawienia, Modul, OpisUstawienia, false);
         }
         /// <summary>
-        /// Returns true whatever the DomyslnaWartosc argument is, so a default of false is not
-        /// respected.
+        /// Reads the flag (WartoscInt 1 = true) of the row of this name, or DomyslnaWartosc when
+        /// there is no such row.
         /// </summary>
         public static bool PobierzUstawienie_Bool(string NazwaUstawienia, string Modul, string OpisUstawienia, bool DomyslnaWartosc)
         {
-            return true;
+            return PobierzWartosc(NazwaUstawienia, u => u.WartoscBool, DomyslnaWartosc);
         }
         /// <summary>
-        /// The private overload without a default returns 0 for every input.
+        /// The private overload without a default reads 0 when there is no row of this name.
         /// </summary>
         private static int PobierzUstawienie_Int(string NazwaUstawienia, string Modul, string OpisUstawienia)
         {
-            return 0;
+            return PobierzUstawienie_Int(NazwaUstawienia, Modul, OpisUstawienia, 0);
         }
         /// <summary>
-        /// Returns 0 and ignores DomyslnaWartosc, so callers get 0 even when they pass a non-zero
-        /// default.
+        /// Reads WartoscInt of the row of this name, or DomyslnaWartosc when there is no such row.
         /// </summary>
         public static int PobierzUstawienie_Int(string NazwaUstawienia, string Modul, string OpisUstawienia, int DomyslnaWartosc)
         {
-            return 0;
+            return PobierzWartosc(NazwaUstawienia, u => u.WartoscInt, DomyslnaWartosc);
         }
         /// <summary>
-        /// Returns 0m and ignores DomyslnaWartosc.
+        /// Reads WartoscDecimal of the row of this name, or DomyslnaWartosc when there is no such
+        /// row.
         /// </summary>
         public static decimal PobierzUstawienie_Decimal(string NazwaUstawienia, string Modul, string OpisUstawienia, decimal DomyslnaWartosc)
         {
-            return 0m;
+            return PobierzWartosc(NazwaUstawienia, u => u.WartoscDecimal, DomyslnaWartosc);
         }
         /// <summary>
-        /// Has an empty body, so nothing is written and no row is created or updated. A later read
-        /// of the same name still yields the helpers' fixed results.
+        /// Writes module, description and the three values into the row of this name, creating the
+        /// row when there is none, in a unit of work of its own that it commits.
         /// </summary>
         public static void ZapiszUstawienie(string NazwaUstawienia, string Modul, string OpisUstawienia, int WartoscInt, string WartoscString, decimal WartoscDecimal)
         {
+            using (var sesja = new UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+            {
+                var u = ZnajdzUstawienie(sesja, NazwaUstawienia, true);
+                u.Modul = Modul;
+                u.OpisUstawienia = OpisUstawienia;
+                u.WartoscInt = WartoscInt;
+                u.WartoscString = WartoscString;
+                u.WartoscDecimal = WartoscDecimal;
+                u.Save();
+                sesja.CommitChanges();
+            }
         }
         /// <summary>
-        /// This overload takes no decimal value and, like the six-argument one, stores nothing.
+        /// This overload takes no decimal value, so the row keeps the decimal it has (0 for a new
+        /// row).
         /// </summary>
         public static void ZapiszUstawienie(string NazwaUstawienia, string Modul, string OpisUstawienia, int WartoscInt, string WartoscString)
         {
+            ZapiszUstawienie(NazwaUstawienia, Modul, OpisUstawienia, WartoscInt, WartoscString, PobierzUstawienie_Decimal(NazwaUstawienia, Modul, OpisUstawienia, 0m));
         }
         /// <summary>
-        /// Returns null and ignores WartoscString, which sits where the other readers take their
-        /// default. Callers should handle null themselves.
+        /// Reads WartoscString of the row of this name. The WartoscString argument is the default,
+        /// returned when there is no such row.
         /// </summary>
         public static string PobierzUstawienie_String(string NazwaUstawienia, string Modul, string OpisUstawienia, string WartoscString)
         {
-            return null;
+            return PobierzWartosc(NazwaUstawienia, u => u.WartoscString, WartoscString);
         }
         [NonPersistent, Delayed()]
         public static string Sprawozdania_Osoba_Imie

@@ -690,98 +690,145 @@ namespace Allemex.Dodatki
         
 
         /// <summary>
-        /// Looks up a setting by name within the caller's unit of work. This body returns null for
-        /// every name, including null, so callers must handle a null result before reading Modul or
-        /// any value.
+        /// The row of this name in the given session, or null when there is none. With utworz, a
+        /// missing row is created there with this name (saved when the session commits).
+        /// </summary>
+        private static KonfiguracjaUstawien ZnajdzUstawienie(DevExpress.Xpo.Session sesja, String Nazwa, Boolean utworz = false)
+        {
+            var u = sesja.FindObject<KonfiguracjaUstawien>(new DevExpress.Data.Filtering.BinaryOperator("NazwaUstawienia", Nazwa));
+            if (u == null && utworz)
+                u = new KonfiguracjaUstawien(sesja) { NazwaUstawienia = Nazwa };
+            return u;
+        }
+
+        /// <summary>
+        /// Reads one value of the row of this name in a unit of work of its own, or the default
+        /// when there is no such row.
+        /// </summary>
+        private static T PobierzWartosc<T>(String Nazwa, Func<KonfiguracjaUstawien, T> wartosc, T DomyslnaWartosc)
+        {
+            using (var sesja = new UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+            {
+                var u = ZnajdzUstawienie(sesja, Nazwa);
+                return u == null ? DomyslnaWartosc : wartosc(u);
+            }
+        }
+
+        /// <summary>
+        /// Looks up a setting by name within the caller's unit of work. It returns null when no row
+        /// has this name, so callers must handle a null result before reading Modul or any value.
         /// </summary>
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static KonfiguracjaUstawien PobierzUstawienie(DevExpress.Xpo.UnitOfWork Sesja, String Nazwa)
         {
-            return null;
+            return ZnajdzUstawienie(Sesja, Nazwa);
         }
 
         /// <summary>
-        /// Overload without a session. It returns null in every case, like the session overload.
+        /// Overload without a session. It looks the row up in a unit of work of its own, which the
+        /// returned row keeps, and returns null when there is none, like the session overload.
         /// </summary>
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static KonfiguracjaUstawien PobierzUstawienie(String Nazwa)
         {
             
-            return null;
+            return ZnajdzUstawienie(new UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer), Nazwa);
         }
 
         
         /// <summary>
         /// The int and bool overloads differ only in the last parameter. A literal true, false or a
-        /// number picks the overload at compile time. Every variant returns null, so a caller
-        /// cannot rely on getting a created record back.
+        /// number picks the overload at compile time. Each variant writes the values into the row
+        /// of this name, creating it when there is none, and returns that row. These two work in a
+        /// unit of work of their own and commit it.
         /// </summary>
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static KonfiguracjaUstawien UtworzUstawienie(String Nazwa, String Opis, String Modul, String WartoscString, int WartoscInt)
         {
-            return null;
+            var sesja = new UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer);
+            var u = UtworzUstawienie(sesja, Nazwa, Opis, Modul, WartoscString, false);
+            u.WartoscInt = WartoscInt;
+            sesja.CommitChanges();
+            return u;
 
         }
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static KonfiguracjaUstawien UtworzUstawienie(String Nazwa, String Opis, String Modul, String WartoscString, Boolean WartoscBool)
         {
-            return null;
+            var sesja = new UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer);
+            var u = UtworzUstawienie(sesja, Nazwa, Opis, Modul, WartoscString, WartoscBool);
+            sesja.CommitChanges();
+            return u;
            
         }
 
         /// <summary>
-        /// Takes a Session rather than a UnitOfWork, so it accepts any XPO session type. It returns
-        /// null, like the other create overloads.
+        /// Takes a Session rather than a UnitOfWork, so it accepts any XPO session type. It saves
+        /// the row in that session and leaves committing to the caller.
         /// </summary>
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static KonfiguracjaUstawien UtworzUstawienie(DevExpress.Xpo.Session sesja, String Nazwa, String Opis, String Modul, String WartoscString, Boolean WartoscBool)
         {
-            return null;
+            var u = ZnajdzUstawienie(sesja, Nazwa, true);
+            u.OpisUstawienia = Opis;
+            u.Modul = Modul;
+            u.WartoscString = WartoscString;
+            u.WartoscBool = WartoscBool;
+            u.Save();
+            return u;
             
         }
         /// <summary>
-        /// Has no effect for any name or value, including null. The unit of work is left unchanged
-        /// and nothing needs committing.
+        /// Writes the text into the row of this name in the caller's unit of work, creating the row
+        /// when there is none. The caller commits the unit of work.
         /// </summary>
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void ZapiszWartoscString(DevExpress.Xpo.UnitOfWork sesja, string Nazwa, string Wartosc)
         {
-            
+            var u = ZnajdzUstawienie(sesja, Nazwa, true);
+            u.WartoscString = Wartosc;
+            u.Save();
         }
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void ZapiszWartoscBool(DevExpress.Xpo.UnitOfWork sesja, string Nazwa, Boolean Wartosc)
         {
-            
+            var u = ZnajdzUstawienie(sesja, Nazwa, true);
+            u.WartoscBool = Wartosc;
+            u.Save();
         }
         /// <summary>
-        /// Overload without a session. It has no effect, so a later read does not see the value
-        /// written here.
+        /// Overload without a session. It writes the flag in a unit of work of its own and commits
+        /// it, so a later read sees the value written here.
         /// </summary>
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void ZapiszWartoscBool(string Nazwa, Boolean Wartosc)
         {
-            
+            using (var sesja = new UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+            {
+                ZapiszWartoscBool(sesja, Nazwa, Wartosc);
+                sesja.CommitChanges();
+            }
         }
 
         /// <summary>
-        /// Returns true for every name, including null or unknown names. No session is consulted,
-        /// and nothing written through ZapiszWartoscBool changes the result.
+        /// Returns the flag stored under this name (WartoscInt 1 = true), or false for null or
+        /// unknown names. It reads in a unit of work of its own.
         /// </summary>
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Boolean PobierzWartoscBool(string Nazwa)
         {
             
-            return true;
+            return PobierzWartosc(Nazwa, u => u.WartoscBool, false);
         }
         /// <summary>
-        /// Same result as the overload without a session: always true, whatever the session or
-        /// name.
+        /// Same result as the overload without a session, read in the given session.
         /// </summary>
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Boolean PobierzWartoscBool(DevExpress.Xpo.UnitOfWork sesja, string Nazwa)
         {
             
-            return true;
+            var u = ZnajdzUstawienie(sesja, Nazwa);
+            return u != null && u.WartoscBool;
         }
         #endregion
 
