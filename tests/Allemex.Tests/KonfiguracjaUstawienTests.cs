@@ -1,32 +1,22 @@
-using System;
-using System.IO;
 using Allemex.Dodatki;
-using DevExpress.Xpo;
 using Xunit;
 
 namespace Allemex.Tests
 {
-    [Collection("Baza")]
     public class KonfiguracjaUstawienTests
     {
-        static string NowaBaza() => Path.Combine(Path.GetTempPath(), "konfig_" + Guid.NewGuid().ToString("N") + ".db");
-
-        static void Otworz(string plik) =>
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(DevExpress.Xpo.DB.SQLiteConnectionProvider.GetConnectionString(plik), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
-
         [Fact]
         public void UstawienieWracaZTejSamejBazyIMaDomyslnaWNowej()
         {
-            var plik = NowaBaza();
-            Otworz(plik);
+            var plik = Baza.Nowa();
             KonfiguracjaUstawien.Synchronizacja_FTP_Folder = "/inny/folder/";
             KonfiguracjaUstawien.FPOM_DrukujOswiadczenieVAT = false;
 
-            Otworz(plik);
+            Baza.Otworz(plik);
             Assert.Equal("/inny/folder/", KonfiguracjaUstawien.Synchronizacja_FTP_Folder);
             Assert.False(KonfiguracjaUstawien.FPOM_DrukujOswiadczenieVAT);
 
-            Otworz(NowaBaza());
+            Baza.Nowa();
             Assert.Equal("/home/waste/public_html/synchro/", KonfiguracjaUstawien.Synchronizacja_FTP_Folder);
             Assert.True(KonfiguracjaUstawien.FPOM_DrukujOswiadczenieVAT);
         }
@@ -34,7 +24,7 @@ namespace Allemex.Tests
         [Fact]
         public void ZapisIOdczytWierszyUstawien()
         {
-            Otworz(NowaBaza());
+            Baza.Nowa();
             KonfiguracjaUstawien.ZapiszUstawienie("Dwa", "Modul", "Opis", 2, "dwa", 2.5m);
             KonfiguracjaUstawien.ZapiszUstawienie("Jeden", "Modul", "Opis", 1, "jeden");
             Assert.Equal(2, KonfiguracjaUstawien.PobierzUstawienie_Int("Dwa", "Modul", "Opis", 0));
