@@ -46,7 +46,7 @@ namespace Allemex.Ustawienia
         public int Id
         {
             get { return fId; }
-            set { }
+            set { SetPropertyValue("Id", ref fId, value); }
          }
 
         string fNazwa;
@@ -59,7 +59,7 @@ namespace Allemex.Ustawienia
         public string Nazwa
         {
             get { return fNazwa; }
-            set { }
+            set { SetPropertyValue("Nazwa", ref fNazwa, value); }
          }
 
         string fUlica;
@@ -67,7 +67,7 @@ namespace Allemex.Ustawienia
         public string Ulica
         {
             get { return fUlica; }
-            set { }
+            set { SetPropertyValue("Ulica", ref fUlica, value); }
          }
 
         string fNrLokalu;
@@ -75,7 +75,7 @@ namespace Allemex.Ustawienia
         public string NrLokalu
         {
             get { return fNrLokalu; }
-            set { }
+            set { SetPropertyValue("NrLokalu", ref fNrLokalu, value); }
          }
 
         string fNrDomu;
@@ -83,7 +83,7 @@ namespace Allemex.Ustawienia
         public string NrDomu
         {
             get { return fNrDomu; }
-            set { }
+            set { SetPropertyValue("NrDomu", ref fNrDomu, value); }
          }
 
         string fMiasto;
@@ -91,7 +91,7 @@ namespace Allemex.Ustawienia
         public string Miasto
         {
             get { return fMiasto; }
-            set { }
+            set { SetPropertyValue("Miasto", ref fMiasto, value); }
          }
 
         string fKodPocztowy;
@@ -99,7 +99,7 @@ namespace Allemex.Ustawienia
         public string KodPocztowy
         {
             get { return fKodPocztowy; }
-            set { }
+            set { SetPropertyValue("KodPocztowy", ref fKodPocztowy, value); }
          }
 
         string fWojewodztwo;
@@ -107,7 +107,7 @@ namespace Allemex.Ustawienia
         public string Wojewodztwo
         {
             get { return fWojewodztwo; }
-            set { }
+            set { SetPropertyValue("Wojewodztwo", ref fWojewodztwo, value); }
          }
 
         string fWojewodztwo_Skrot;
@@ -119,7 +119,7 @@ namespace Allemex.Ustawienia
         public string Wojewodztwo_Skrot
         {
             get { return fWojewodztwo_Skrot; }
-            set { }
+            set { SetPropertyValue("Wojewodztwo_Skrot", ref fWojewodztwo_Skrot, value); }
          }
 
         string fPowiat;
@@ -127,7 +127,7 @@ namespace Allemex.Ustawienia
         public string Powiat
         {
             get { return fPowiat; }
-            set { }
+            set { SetPropertyValue("Powiat", ref fPowiat, value); }
          }
 
         string fGmina;
@@ -135,7 +135,7 @@ namespace Allemex.Ustawienia
         public string Gmina
         {
             get { return fGmina; }
-            set { }
+            set { SetPropertyValue("Gmina", ref fGmina, value); }
          }
 
         string fPoczta;
@@ -143,7 +143,7 @@ namespace Allemex.Ustawienia
         public string Poczta
         {
             get { return fPoczta; }
-            set { }
+            set { SetPropertyValue("Poczta", ref fPoczta, value); }
          }
 
         string fMiejsceProwadzeniaDzialalnosci;
@@ -155,7 +155,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzeniaDzialalnosci
         {
             get { return fMiejsceProwadzeniaDzialalnosci; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzeniaDzialalnosci", ref fMiejsceProwadzeniaDzialalnosci, value); }
          }
 
         string fKodKraju;
@@ -163,7 +163,7 @@ namespace Allemex.Ustawienia
         public string KodKraju
         {
             get { return fKodKraju; }
-            set { }
+            set { SetPropertyValue("KodKraju", ref fKodKraju, value); }
          }
 
         int fTypFirmy;
@@ -175,14 +175,14 @@ namespace Allemex.Ustawienia
         public int TypFirmy
         {
             get { return fTypFirmy; }
-            set { }
+            set { SetPropertyValue("TypFirmy", ref fTypFirmy, value); }
          }
 
         int fRodzajPodmiotu;
          public int RodzajPodmiotu
         {
             get { return fRodzajPodmiotu; }
-            set { }
+            set { SetPropertyValue("RodzajPodmiotu", ref fRodzajPodmiotu, value); }
          }
 
         string fNIP;
@@ -190,7 +190,7 @@ namespace Allemex.Ustawienia
         public string NIP
         {
             get { return fNIP; }
-            set { }
+            set { SetPropertyValue("NIP", ref fNIP, value); }
          }
 
         string fREGON;
@@ -198,7 +198,7 @@ namespace Allemex.Ustawienia
         public string REGON
         {
             get { return fREGON; }
-            set { }
+            set { SetPropertyValue("REGON", ref fREGON, value); }
          }
 
         string fNumerRejestrowy;
@@ -206,7 +206,7 @@ namespace Allemex.Ustawienia
         public string NumerRejestrowy
         {
             get { return fNumerRejestrowy; }
-            set { }
+            set { SetPropertyValue("NumerRejestrowy", ref fNumerRejestrowy, value); }
          }
 
         string fNumerRejestrowy_BDO;
@@ -214,7 +214,7 @@ namespace Allemex.Ustawienia
         public string NumerRejestrowy_BDO
         {
             get { return fNumerRejestrowy_BDO; }
-            set { }
+            set { SetPropertyValue("NumerRejestrowy_BDO", ref fNumerRejestrowy_BDO, value); }
          }
 
         string fNumerPKD;
@@ -226,7 +226,7 @@ namespace Allemex.Ustawienia
         public string NumerPKD
         {
             get { return fNumerPKD; }
-            set { }
+            set { SetPropertyValue("NumerPKD", ref fNumerPKD, value); }
          }
 
         string fNumerStacjiDemontazu;
@@ -238,7 +238,7 @@ namespace Allemex.Ustawienia
         public string NumerStacjiDemontazu
         {
             get { return fNumerStacjiDemontazu; }
-            set { }
+            set { SetPropertyValue("NumerStacjiDemontazu", ref fNumerStacjiDemontazu, value); }
          }
 
         DateTime fDataRozpoczecia;
@@ -246,14 +246,14 @@ namespace Allemex.Ustawienia
         public DateTime DataRozpoczecia
         {
             get { return fDataRozpoczecia; }
-            set { }
+            set { SetPropertyValue("DataRozpoczecia", ref fDataRozpoczecia, value); }
          }
 
         DateTime fDataZakonczenia;
          public DateTime DataZakonczenia
         {
             get { return fDataZakonczenia; }
-            set { }
+            set { SetPropertyValue("DataZakonczenia", ref fDataZakonczenia, value); }
          }
 
         string fLogo;
@@ -261,7 +261,7 @@ namespace Allemex.Ustawienia
         public string Logo
         {
             get { return fLogo; }
-            set { }
+            set { SetPropertyValue("Logo", ref fLogo, value); }
          }
 
         /// <summary>
@@ -303,7 +303,7 @@ namespace Allemex.Ustawienia
         public string Reprezentant1_Imie
         {
             get { return fReprezentant1_Imie; }
-            set { }
+            set { SetPropertyValue("Reprezentant1_Imie", ref fReprezentant1_Imie, value); }
          }
 
         bool fReprezentant1_PCC;
@@ -311,7 +311,7 @@ namespace Allemex.Ustawienia
         public bool Reprezentant1_PCC
         {
             get { return fReprezentant1_PCC; }
-            set { }
+            set { SetPropertyValue("Reprezentant1_PCC", ref fReprezentant1_PCC, value); }
          }
 
         string fReprezentant2_Imie;
@@ -319,7 +319,7 @@ namespace Allemex.Ustawienia
         public string Reprezentant2_Imie
         {
             get { return fReprezentant2_Imie; }
-            set { }
+            set { SetPropertyValue("Reprezentant2_Imie", ref fReprezentant2_Imie, value); }
          }
 
         string fReprezentant2_Telefon;
@@ -327,7 +327,7 @@ namespace Allemex.Ustawienia
         public string Reprezentant2_Telefon
         {
             get { return fReprezentant2_Telefon; }
-            set { }
+            set { SetPropertyValue("Reprezentant2_Telefon", ref fReprezentant2_Telefon, value); }
          }
 
         string fReprezentant2_Email;
@@ -335,7 +335,7 @@ namespace Allemex.Ustawienia
         public string Reprezentant2_Email
         {
             get { return fReprezentant2_Email; }
-            set { }
+            set { SetPropertyValue("Reprezentant2_Email", ref fReprezentant2_Email, value); }
          }
 
         string fReprezentant1_Nazwisko;
@@ -343,7 +343,7 @@ namespace Allemex.Ustawienia
         public string Reprezentant1_Nazwisko
         {
             get { return fReprezentant1_Nazwisko; }
-            set { }
+            set { SetPropertyValue("Reprezentant1_Nazwisko", ref fReprezentant1_Nazwisko, value); }
          }
 
         string fReprezentant2_Nazwisko;
@@ -351,7 +351,7 @@ namespace Allemex.Ustawienia
         public string Reprezentant2_Nazwisko
         {
             get { return fReprezentant2_Nazwisko; }
-            set { }
+            set { SetPropertyValue("Reprezentant2_Nazwisko", ref fReprezentant2_Nazwisko, value); }
          }
 
         string fUrzadCelny_Nazwa;
@@ -359,7 +359,7 @@ namespace Allemex.Ustawienia
         public string UrzadCelny_Nazwa
         {
             get { return fUrzadCelny_Nazwa; }
-            set { }
+            set { SetPropertyValue("UrzadCelny_Nazwa", ref fUrzadCelny_Nazwa, value); }
          }
 
         string fUrzadCelny_Adres;
@@ -367,7 +367,7 @@ namespace Allemex.Ustawienia
         public string UrzadCelny_Adres
         {
             get { return fUrzadCelny_Adres; }
-            set { }
+            set { SetPropertyValue("UrzadCelny_Adres", ref fUrzadCelny_Adres, value); }
          }
 
         string fUrzadCelny_Kod;
@@ -375,7 +375,7 @@ namespace Allemex.Ustawienia
         public string UrzadCelny_Kod
         {
             get { return fUrzadCelny_Kod; }
-            set { }
+            set { SetPropertyValue("UrzadCelny_Kod", ref fUrzadCelny_Kod, value); }
          }
 
         string fUrzadSkarbowy;
@@ -383,7 +383,7 @@ namespace Allemex.Ustawienia
         public string UrzadSkarbowy
         {
             get { return fUrzadSkarbowy; }
-            set { }
+            set { SetPropertyValue("UrzadSkarbowy", ref fUrzadSkarbowy, value); }
          }
 
         string fUrzadSkarbowy_Kod;
@@ -391,7 +391,7 @@ namespace Allemex.Ustawienia
         public string UrzadSkarbowy_Kod
         {
             get { return fUrzadSkarbowy_Kod; }
-            set { }
+            set { SetPropertyValue("UrzadSkarbowy_Kod", ref fUrzadSkarbowy_Kod, value); }
          }
 
         string fPCC3_NazwaPelna;
@@ -399,7 +399,7 @@ namespace Allemex.Ustawienia
         public string PCC3_NazwaPelna
         {
             get { return fPCC3_NazwaPelna; }
-            set { }
+            set { SetPropertyValue("PCC3_NazwaPelna", ref fPCC3_NazwaPelna, value); }
          }
 
         string fPCC3_NazwaSkrocona;
@@ -407,14 +407,14 @@ namespace Allemex.Ustawienia
         public string PCC3_NazwaSkrocona
         {
             get { return fPCC3_NazwaSkrocona; }
-            set { }
+            set { SetPropertyValue("PCC3_NazwaSkrocona", ref fPCC3_NazwaSkrocona, value); }
          }
 
         DateTime fDataUrodzenia;
          public DateTime DataUrodzenia
         {
             get { return fDataUrodzenia; }
-            set { }
+            set { SetPropertyValue("DataUrodzenia", ref fDataUrodzenia, value); }
          }
 
         string fImieOjca;
@@ -422,7 +422,7 @@ namespace Allemex.Ustawienia
         public string ImieOjca
         {
             get { return fImieOjca; }
-            set { }
+            set { SetPropertyValue("ImieOjca", ref fImieOjca, value); }
          }
 
         string fImieMatki;
@@ -430,7 +430,7 @@ namespace Allemex.Ustawienia
         public string ImieMatki
         {
             get { return fImieMatki; }
-            set { }
+            set { SetPropertyValue("ImieMatki", ref fImieMatki, value); }
          }
 
         string fPESEL;
@@ -438,7 +438,7 @@ namespace Allemex.Ustawienia
         public string PESEL
         {
             get { return fPESEL; }
-            set { }
+            set { SetPropertyValue("PESEL", ref fPESEL, value); }
          }
 
         string fAdresZamieszkania_Wojewodztwo;
@@ -446,7 +446,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_Wojewodztwo
         {
             get { return fAdresZamieszkania_Wojewodztwo; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_Wojewodztwo", ref fAdresZamieszkania_Wojewodztwo, value); }
          }
 
         string fAdresZamieszkania_Powiat;
@@ -454,7 +454,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_Powiat
         {
             get { return fAdresZamieszkania_Powiat; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_Powiat", ref fAdresZamieszkania_Powiat, value); }
          }
 
         string fAdresZamieszkania_Gmina;
@@ -462,7 +462,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_Gmina
         {
             get { return fAdresZamieszkania_Gmina; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_Gmina", ref fAdresZamieszkania_Gmina, value); }
          }
 
         string fAdresZamieszkania_Ulica;
@@ -470,7 +470,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_Ulica
         {
             get { return fAdresZamieszkania_Ulica; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_Ulica", ref fAdresZamieszkania_Ulica, value); }
          }
 
         string fAdresZamieszkania_NrDomu;
@@ -478,7 +478,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_NrDomu
         {
             get { return fAdresZamieszkania_NrDomu; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_NrDomu", ref fAdresZamieszkania_NrDomu, value); }
          }
 
         string fAdresZamieszkania_NrLokalu;
@@ -486,7 +486,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_NrLokalu
         {
             get { return fAdresZamieszkania_NrLokalu; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_NrLokalu", ref fAdresZamieszkania_NrLokalu, value); }
          }
 
         string fAdresZamieszkania_Miasto;
@@ -494,7 +494,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_Miasto
         {
             get { return fAdresZamieszkania_Miasto; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_Miasto", ref fAdresZamieszkania_Miasto, value); }
          }
 
         string fAdresZamieszkania_KodPocztowy;
@@ -502,7 +502,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_KodPocztowy
         {
             get { return fAdresZamieszkania_KodPocztowy; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_KodPocztowy", ref fAdresZamieszkania_KodPocztowy, value); }
          }
 
         string fAdresZamieszkania_Poczta;
@@ -510,7 +510,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_Poczta
         {
             get { return fAdresZamieszkania_Poczta; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_Poczta", ref fAdresZamieszkania_Poczta, value); }
          }
 
         string fAdresSiedziby_Wojewodztwo;
@@ -518,7 +518,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_Wojewodztwo
         {
             get { return fAdresSiedziby_Wojewodztwo; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_Wojewodztwo", ref fAdresSiedziby_Wojewodztwo, value); }
          }
 
         string fAdresSiedziby_Powiat;
@@ -526,7 +526,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_Powiat
         {
             get { return fAdresSiedziby_Powiat; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_Powiat", ref fAdresSiedziby_Powiat, value); }
          }
 
         string fAdresSiedziby_Gmina;
@@ -534,7 +534,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_Gmina
         {
             get { return fAdresSiedziby_Gmina; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_Gmina", ref fAdresSiedziby_Gmina, value); }
          }
 
         string fAdresSiedziby_Ulica;
@@ -542,7 +542,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_Ulica
         {
             get { return fAdresSiedziby_Ulica; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_Ulica", ref fAdresSiedziby_Ulica, value); }
          }
 
         string fAdresSiedziby_NrDomu;
@@ -550,7 +550,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_NrDomu
         {
             get { return fAdresSiedziby_NrDomu; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_NrDomu", ref fAdresSiedziby_NrDomu, value); }
          }
 
         string fAdresSiedziby_NrLokalu;
@@ -558,7 +558,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_NrLokalu
         {
             get { return fAdresSiedziby_NrLokalu; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_NrLokalu", ref fAdresSiedziby_NrLokalu, value); }
          }
 
         string fAdresSiedziby_Miasto;
@@ -566,7 +566,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_Miasto
         {
             get { return fAdresSiedziby_Miasto; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_Miasto", ref fAdresSiedziby_Miasto, value); }
          }
 
         string fAdresSiedziby_KodPocztowy;
@@ -574,7 +574,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_KodPocztowy
         {
             get { return fAdresSiedziby_KodPocztowy; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_KodPocztowy", ref fAdresSiedziby_KodPocztowy, value); }
          }
 
         string fAdresSiedziby_Poczta;
@@ -582,7 +582,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_Poczta
         {
             get { return fAdresSiedziby_Poczta; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_Poczta", ref fAdresSiedziby_Poczta, value); }
          }
 
         string fLokalnyOddzial_Telefon;
@@ -590,7 +590,7 @@ namespace Allemex.Ustawienia
         public string LokalnyOddzial_Telefon
         {
             get { return fLokalnyOddzial_Telefon; }
-            set { }
+            set { SetPropertyValue("LokalnyOddzial_Telefon", ref fLokalnyOddzial_Telefon, value); }
          }
 
         string fLokalnyOddzial_Nazwa;
@@ -598,7 +598,7 @@ namespace Allemex.Ustawienia
         public string LokalnyOddzial_Nazwa
         {
             get { return fLokalnyOddzial_Nazwa; }
-            set { }
+            set { SetPropertyValue("LokalnyOddzial_Nazwa", ref fLokalnyOddzial_Nazwa, value); }
          }
 
         string fLokalnyOddzial_Miasto;
@@ -606,7 +606,7 @@ namespace Allemex.Ustawienia
         public string LokalnyOddzial_Miasto
         {
             get { return fLokalnyOddzial_Miasto; }
-            set { }
+            set { SetPropertyValue("LokalnyOddzial_Miasto", ref fLokalnyOddzial_Miasto, value); }
          }
 
         string fLokalnyOddzial_KodPocztowy;
@@ -614,7 +614,7 @@ namespace Allemex.Ustawienia
         public string LokalnyOddzial_KodPocztowy
         {
             get { return fLokalnyOddzial_KodPocztowy; }
-            set { }
+            set { SetPropertyValue("LokalnyOddzial_KodPocztowy", ref fLokalnyOddzial_KodPocztowy, value); }
          }
 
         string fLokalnyOddzial_Ulica;
@@ -622,7 +622,7 @@ namespace Allemex.Ustawienia
         public string LokalnyOddzial_Ulica
         {
             get { return fLokalnyOddzial_Ulica; }
-            set { }
+            set { SetPropertyValue("LokalnyOddzial_Ulica", ref fLokalnyOddzial_Ulica, value); }
          }
 
         string fLokalnyOddzial_NrDomu;
@@ -630,7 +630,7 @@ namespace Allemex.Ustawienia
         public string LokalnyOddzial_NrDomu
         {
             get { return fLokalnyOddzial_NrDomu; }
-            set { }
+            set { SetPropertyValue("LokalnyOddzial_NrDomu", ref fLokalnyOddzial_NrDomu, value); }
          }
 
         string fLokalnyOddzial_NrLokalu;
@@ -638,49 +638,49 @@ namespace Allemex.Ustawienia
         public string LokalnyOddzial_NrLokalu
         {
             get { return fLokalnyOddzial_NrLokalu; }
-            set { }
+            set { SetPropertyValue("LokalnyOddzial_NrLokalu", ref fLokalnyOddzial_NrLokalu, value); }
          }
 
         bool fWytwarzanie;
          public bool Wytwarzanie
         {
             get { return fWytwarzanie; }
-            set { }
+            set { SetPropertyValue("Wytwarzanie", ref fWytwarzanie, value); }
          }
 
         bool fZbieranie;
          public bool Zbieranie
         {
             get { return fZbieranie; }
-            set { }
+            set { SetPropertyValue("Zbieranie", ref fZbieranie, value); }
          }
 
         bool fOdzysk;
          public bool Odzysk
         {
             get { return fOdzysk; }
-            set { }
+            set { SetPropertyValue("Odzysk", ref fOdzysk, value); }
          }
 
         bool fUnieszkodliwianie;
          public bool Unieszkodliwianie
         {
             get { return fUnieszkodliwianie; }
-            set { }
+            set { SetPropertyValue("Unieszkodliwianie", ref fUnieszkodliwianie, value); }
          }
 
         bool fOdbiorKomunalnych;
          public bool OdbiorKomunalnych
         {
             get { return fOdbiorKomunalnych; }
-            set { }
+            set { SetPropertyValue("OdbiorKomunalnych", ref fOdbiorKomunalnych, value); }
          }
 
         bool fFirmaUslugowa;
          public bool FirmaUslugowa
         {
             get { return fFirmaUslugowa; }
-            set { }
+            set { SetPropertyValue("FirmaUslugowa", ref fFirmaUslugowa, value); }
          }
 
         string fFax;
@@ -688,7 +688,7 @@ namespace Allemex.Ustawienia
         public string Fax
         {
             get { return fFax; }
-            set { }
+            set { SetPropertyValue("Fax", ref fFax, value); }
          }
 
         string fTelefon;
@@ -696,7 +696,7 @@ namespace Allemex.Ustawienia
         public string Telefon
         {
             get { return fTelefon; }
-            set { }
+            set { SetPropertyValue("Telefon", ref fTelefon, value); }
          }
 
         string fAdresEmail;
@@ -704,7 +704,7 @@ namespace Allemex.Ustawienia
         public string AdresEmail
         {
             get { return fAdresEmail; }
-            set { }
+            set { SetPropertyValue("AdresEmail", ref fAdresEmail, value); }
          }
 
         string fStronaWWW;
@@ -712,7 +712,7 @@ namespace Allemex.Ustawienia
         public string StronaWWW
         {
             get { return fStronaWWW; }
-            set { }
+            set { SetPropertyValue("StronaWWW", ref fStronaWWW, value); }
          }
 
         string fMiejsceProwadzenia_Wojewodztwo;
@@ -720,7 +720,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_Wojewodztwo
         {
             get { return fMiejsceProwadzenia_Wojewodztwo; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_Wojewodztwo", ref fMiejsceProwadzenia_Wojewodztwo, value); }
          }
 
         string fMiejsceProwadzenia_Gmina;
@@ -728,7 +728,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_Gmina
         {
             get { return fMiejsceProwadzenia_Gmina; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_Gmina", ref fMiejsceProwadzenia_Gmina, value); }
          }
 
         string fMiejsceProwadzenia_Miasto;
@@ -736,7 +736,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_Miasto
         {
             get { return fMiejsceProwadzenia_Miasto; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_Miasto", ref fMiejsceProwadzenia_Miasto, value); }
          }
 
         string fMiejsceProwadzenia_Telefon;
@@ -744,7 +744,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_Telefon
         {
             get { return fMiejsceProwadzenia_Telefon; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_Telefon", ref fMiejsceProwadzenia_Telefon, value); }
          }
 
         string fMiejsceProwadzenia_Fax;
@@ -752,7 +752,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_Fax
         {
             get { return fMiejsceProwadzenia_Fax; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_Fax", ref fMiejsceProwadzenia_Fax, value); }
          }
 
         string fMiejsceProwadzenia_Ulica;
@@ -760,7 +760,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_Ulica
         {
             get { return fMiejsceProwadzenia_Ulica; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_Ulica", ref fMiejsceProwadzenia_Ulica, value); }
          }
 
         string fMiejsceProwadzenia_NrDomu;
@@ -768,7 +768,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_NrDomu
         {
             get { return fMiejsceProwadzenia_NrDomu; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_NrDomu", ref fMiejsceProwadzenia_NrDomu, value); }
          }
 
         string fMiejsceProwadzenia_NrLokalu;
@@ -776,7 +776,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_NrLokalu
         {
             get { return fMiejsceProwadzenia_NrLokalu; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_NrLokalu", ref fMiejsceProwadzenia_NrLokalu, value); }
          }
 
         string fMiejsceProwadzenia_KodPocztowy;
@@ -784,7 +784,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_KodPocztowy
         {
             get { return fMiejsceProwadzenia_KodPocztowy; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_KodPocztowy", ref fMiejsceProwadzenia_KodPocztowy, value); }
          }
 
         string fMiejsceProwadzenia_AdresEmail;
@@ -792,7 +792,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_AdresEmail
         {
             get { return fMiejsceProwadzenia_AdresEmail; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_AdresEmail", ref fMiejsceProwadzenia_AdresEmail, value); }
          }
 
         string fBDO_UUID;
@@ -803,7 +803,7 @@ namespace Allemex.Ustawienia
         public string BDO_UUID
         {
             get { return fBDO_UUID; }
-            set { }
+            set { SetPropertyValue("BDO_UUID", ref fBDO_UUID, value); }
          }
 
         string fBDO_NazwaUzytkownika;
@@ -815,7 +815,7 @@ namespace Allemex.Ustawienia
         public string BDO_NazwaUzytkownika
         {
             get { return fBDO_NazwaUzytkownika; }
-            set { }
+            set { SetPropertyValue("BDO_NazwaUzytkownika", ref fBDO_NazwaUzytkownika, value); }
          }
 
         string fBDO_Haslo;
@@ -823,7 +823,7 @@ namespace Allemex.Ustawienia
         public string BDO_Haslo
         {
             get { return fBDO_Haslo; }
-            set { }
+            set { SetPropertyValue("BDO_Haslo", ref fBDO_Haslo, value); }
          }
 
         bool fBDO_KontoTestowe;
@@ -834,7 +834,7 @@ namespace Allemex.Ustawienia
         public bool BDO_KontoTestowe
         {
             get { return fBDO_KontoTestowe; }
-            set { }
+            set { SetPropertyValue("BDO_KontoTestowe", ref fBDO_KontoTestowe, value); }
          }
 
         [DevExpress.Xpo.NonPersistent, DevExpress.Xpo.DisplayName("Ulica")]
