@@ -17,11 +17,21 @@ namespace Allemex.Faktury
     {
         /// <summary>
         /// Fills this line from a name, price, quantity, VAT rate and its display name, and a unit
-        /// of measure.
+        /// of measure; the values are rounded half up to grosze.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GenerujPozycje(string nazwa, decimal cena, decimal ilosc_towaru, decimal stawka, string nazwa_stawki, string jednostka)
         {
+            NazwaTowaru = nazwa;
+            CenaNetto = cena;
+            Ilosc = ilosc_towaru;
+            WartoscStawkiVat = stawka;
+            NazwaStawkiVat = nazwa_stawki;
+            JM = jednostka;
+            WartoscNetto = Math.Round(cena * ilosc_towaru, 2, MidpointRounding.AwayFromZero);
+            WartoscVAT = Math.Round(WartoscNetto * stawka / 100, 2, MidpointRounding.AwayFromZero);
+            WartoscBrutto = WartoscNetto + WartoscVAT;
+            CenaBrutto = Math.Round(cena * (100 + stawka) / 100, 2, MidpointRounding.AwayFromZero);
         }
         /// <summary>
         /// Has no Persistent attribute, so the key column takes the property name; Key(true) makes
@@ -62,8 +72,8 @@ namespace Allemex.Faktury
         [Persistent("cena_brutto")]
         public decimal CenaBrutto { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         /// <summary>
-        /// Net, gross and VAT values are each stored in their own column; nothing in this class
-        /// recomputes them from price and quantity.
+        /// Net, gross and VAT values are each stored in their own column; GenerujPozycje computes
+        /// them from price, quantity and rate.
         /// </summary>
         [Persistent("wartosc_netto")]
         public decimal WartoscNetto { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }

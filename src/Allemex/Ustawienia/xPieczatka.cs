@@ -3,27 +3,13 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json.Linq;
-using Allemex.LogowanieUzytkownika;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Repository;
 using System.Drawing.Printing;
-using static DevExpress.XtraEditors.Mask.MaskSettings;
 using Newtonsoft.Json.Bson;
 using System.Security.Cryptography;
 using System.Security;
-using Allemex.Stawki;
-using Allemex.Firmy;
-using static Allemex.Bdo.Faktury;
-using WebService.Soap;
-using Allemex.EwidencjaOdpadow.Szablony;
-using Allemex.Helpers;
 using System.Runtime.CompilerServices;
-using DevExpress.XtraEditors.Filtering.Templates;
-using Allemex.Bdo;
 
 namespace Allemex.Ustawienia
 {
@@ -842,19 +828,19 @@ namespace Allemex.Ustawienia
          
         
         {
-            get { return null; }
+            get { return Polacz(" ", Ulica, Polacz("/", NrDomu, NrLokalu)); }
              }
 
         [DevExpress.Xpo.NonPersistent, DevExpress.Xpo.Delayed]
         public string PelnyAdres
         {
-            get { return null; }
+            get { return Polacz(Environment.NewLine, PelnaUlica, Polacz(" ", KodPocztowy, Miasto)); }
              }
 
         [DevExpress.Xpo.NonPersistent, DevExpress.Xpo.Delayed]
         public string PelnyAdresWiersz
         {
-            get { return null; }
+            get { return Polacz(", ", PelnaUlica, Polacz(" ", KodPocztowy, Miasto)); }
              }
 
         [DevExpress.Xpo.NonPersistent]
@@ -862,26 +848,26 @@ namespace Allemex.Ustawienia
         {
             get
             {
-               return null; }
+               return Polacz(Environment.NewLine, Nazwa, PelnyAdres, string.IsNullOrEmpty(NIP) ? null : "NIP: " + NIP); }
            }
         
 
         [DevExpress.Xpo.NonPersistent]
         public string Dane_Nazwa_Adres
         {
-            get { return null;  }
+            get { return Polacz(Environment.NewLine, Nazwa, PelnyAdres);  }
              }
 
         [DevExpress.Xpo.NonPersistent]
         public string Dane_Wiersz
         {
-            get { return null;  }
+            get { return Polacz(", ", Nazwa, PelnyAdresWiersz, string.IsNullOrEmpty(NIP) ? null : "NIP: " + NIP);  }
              }
 
         [DevExpress.Xpo.NonPersistent, DevExpress.Xpo.Delayed]
         static public string DaneFirmy
         {
-            get { return null;  }
+            get { return Pobierz(XpoDefault.Session)?.Dane;  }
              }
 
         [DevExpress.Xpo.NonPersistent, DevExpress.Xpo.Delayed]
@@ -890,38 +876,38 @@ namespace Allemex.Ustawienia
             get
             {
                   
-                return null;
+                return Pobierz(XpoDefault.Session)?.Nazwa;
             }
         }
 
         [DevExpress.Xpo.NonPersistent]
         public string DaneOddzialu
         {
-            get { return null;  }
+            get { return Polacz(Environment.NewLine, LokalnyOddzial_Nazwa, Polacz(" ", LokalnyOddzial_Ulica, Polacz("/", LokalnyOddzial_NrDomu, LokalnyOddzial_NrLokalu)), Polacz(" ", LokalnyOddzial_KodPocztowy, LokalnyOddzial_Miasto), string.IsNullOrEmpty(LokalnyOddzial_Telefon) ? null : "Tel.: " + LokalnyOddzial_Telefon);  }
              }
 
         [DevExpress.Xpo.NonPersistent]
         public string DaneFirmyOddzial
         {
-            get { return null;  }
+            get { return Polacz(Environment.NewLine, Dane, DaneOddzialu);  }
              }
 
         [DevExpress.Xpo.NonPersistent]
         static public string DaneFirmy_Oddzial
         {
-            get { return null;  }
+            get { return Pobierz(XpoDefault.Session)?.DaneFirmyOddzial;  }
              }
 
         [DevExpress.Xpo.NonPersistent]
         static public string DaneFirmy_Telefon
         {
-            get { return null;  }
+            get { return Pobierz(XpoDefault.Session) is xPieczatka Firma ? Polacz(Environment.NewLine, Firma.Dane, string.IsNullOrEmpty(Firma.Telefon) ? null : "Tel.: " + Firma.Telefon) : null;  }
              }
 
         [DevExpress.Xpo.NonPersistent]
         static public string DaneFirmyHTML
         {
-            get { return null;  }
+            get { return Pobierz(XpoDefault.Session)?.Dane.Replace(Environment.NewLine, "<br>");  }
              }
 
        /// <summary>
@@ -930,7 +916,8 @@ namespace Allemex.Ustawienia
        /// </summary>
        static public xPieczatka Pobierz(Session sesja)
         {
-            
+            foreach (xPieczatka Firma in new XPCollection<xPieczatka>(sesja))
+                return Firma;
 
            return null;
 
@@ -941,7 +928,7 @@ namespace Allemex.Ustawienia
         {
             get
             {
-                return null;
+                return Pobierz(XpoDefault.Session)?.MiejsceDzialalnosci;
             }
         }
 
@@ -950,7 +937,7 @@ namespace Allemex.Ustawienia
         {
             get
             {
-                return null;
+                return Polacz(", ", Nazwa, AdresMiejscaDzialalnosci);
 
             }
         }
@@ -959,7 +946,7 @@ namespace Allemex.Ustawienia
         {
             get
             {
-                return null;
+                return Polacz(", ", Polacz(" ", MiejsceProwadzenia_Ulica, Polacz("/", MiejsceProwadzenia_NrDomu, MiejsceProwadzenia_NrLokalu)), Polacz(" ", MiejsceProwadzenia_KodPocztowy, MiejsceProwadzenia_Miasto));
 
             }
         }
@@ -969,8 +956,23 @@ namespace Allemex.Ustawienia
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void UtworzDomyslne()
         {
-           
+            using (var unitOfWork = new UnitOfWork(XpoDefault.DataLayer))
+            {
+                if (Pobierz(unitOfWork) == null)
+                {
+                    new xPieczatka(unitOfWork).Save();
+                    unitOfWork.CommitChanges();
+                }
+            }
 
+        }
+
+        /// <summary>
+        /// Joins the non-empty parts with the separator; empty parts are left out.
+        /// </summary>
+        static string Polacz(string separator, params string[] czesci)
+        {
+            return string.Join(separator, Array.FindAll(czesci, c => !string.IsNullOrEmpty(c)));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -62,44 +62,44 @@ namespace Allemex.Model.EwidencjaOdpadow
         /// The key is generated, so a new declaration gets its Id only when first saved.
         /// </summary>
         [Key(true)]
-        public int Id { get => fId; set { } }
+        public int Id { get => fId; set { SetPropertyValue("Id", ref fId, value); } }
 
         [Size(40), DisplayName("UUID")]
-        public String UUID { get => fUUID; set { } }
+        public String UUID { get => fUUID; set { SetPropertyValue("UUID", ref fUUID, value); } }
 
-        public xPieczatka Firma { get => fFirma; set { } }
+        public xPieczatka Firma { get => fFirma; set { SetPropertyValue("Firma", ref fFirma, value); } }
 
-        public xKontrahent Kontrahent { get => fKontrahent; set { } }
+        public xKontrahent Kontrahent { get => fKontrahent; set { SetPropertyValue("Kontrahent", ref fKontrahent, value); } }
 
         [Size(255)]
-        public String Numer { get => fNumer; set { } }
+        public String Numer { get => fNumer; set { SetPropertyValue("Numer", ref fNumer, value); } }
 
         [DisplayName("Data wystawienia")]
-        public DateTime DataWystawienia { get => fDataWystawienia; set { } }
+        public DateTime DataWystawienia { get => fDataWystawienia; set { SetPropertyValue("DataWystawienia", ref fDataWystawienia, value); } }
 
         [DisplayName("Data ważności")]
-        public DateTime DataWaznosci { get => fDataWaznosci; set { } }
+        public DateTime DataWaznosci { get => fDataWaznosci; set { SetPropertyValue("DataWaznosci", ref fDataWaznosci, value); } }
 
         [DisplayName("Potwierdzono")]
-        public bool Potwierdzono { get => fPotwierdzono; set { } }
+        public bool Potwierdzono { get => fPotwierdzono; set { SetPropertyValue("Potwierdzono", ref fPotwierdzono, value); } }
 
         [DisplayName("Obszar zbierania"), Size(255)]
-        public String ObszarZbierania { get => fObszarZbierania; set { } }
+        public String ObszarZbierania { get => fObszarZbierania; set { SetPropertyValue("ObszarZbierania", ref fObszarZbierania, value); } }
 
         [DisplayName("Frakcja biodegradowalna")]
-        public bool FrakcjaBiodegradowalna { get => fFrakcjaBiodegradowalna; set { } }
+        public bool FrakcjaBiodegradowalna { get => fFrakcjaBiodegradowalna; set { SetPropertyValue("FrakcjaBiodegradowalna", ref fFrakcjaBiodegradowalna, value); } }
 
         [DisplayName("Pochodzące z rolnictwa")]
-        public bool PochodzaceZRolnictwa { get => fPochodzaceZRolnictwa; set { } }
+        public bool PochodzaceZRolnictwa { get => fPochodzaceZRolnictwa; set { SetPropertyValue("PochodzaceZRolnictwa", ref fPochodzaceZRolnictwa, value); } }
 
         [DisplayName("Frakcje biogenne")]
-        public bool FrakcjeBiogenne { get => fFrakcjeBiogenne; set { } }
+        public bool FrakcjeBiogenne { get => fFrakcjeBiogenne; set { SetPropertyValue("FrakcjeBiogenne", ref fFrakcjeBiogenne, value); } }
 
         [DisplayName("Nie powstałe w wyniku celowego działania")]
-        public bool NiePowstaleWWynikuCelowegoDzialania { get => fNiePowstaleWWynikuCelowegoDzialania; set { } }
+        public bool NiePowstaleWWynikuCelowegoDzialania { get => fNiePowstaleWWynikuCelowegoDzialania; set { SetPropertyValue("NiePowstaleWWynikuCelowegoDzialania", ref fNiePowstaleWWynikuCelowegoDzialania, value); } }
 
         [DisplayName("Nie powstałe w wyniku zanieczyszczenia produktu")]
-        public bool NiePowstaleWWynikuZanieczyszczeniaProduktu { get => fNiePowstaleWWynikuZanieczyszczeniaProduktu; set { } }
+        public bool NiePowstaleWWynikuZanieczyszczeniaProduktu { get => fNiePowstaleWWynikuZanieczyszczeniaProduktu; set { SetPropertyValue("NiePowstaleWWynikuZanieczyszczeniaProduktu", ref fNiePowstaleWWynikuZanieczyszczeniaProduktu, value); } }
 
         /// <summary>
         /// Aggregated means the waste code lines belong to the declaration and are deleted with it.
