@@ -4,9 +4,11 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
+using DevExpress.XtraEditors.Repository;
 using Allemex.Faktury;
 using System.Data.Common;
 using System.Security.Cryptography;
+using DevExpress.XtraBars.Ribbon;
 
 
 namespace Allemex.Faktury

@@ -5,6 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json.Linq;
+using DevExpress.XtraEditors.Repository;
 using System.Drawing.Printing;
 using Newtonsoft.Json.Bson;
 using System.Security.Cryptography;
