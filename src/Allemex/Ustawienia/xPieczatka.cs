@@ -3,24 +3,14 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json.Linq;
-using Allemex.LogowanieUzytkownika;
 using DevExpress.XtraEditors.Repository;
 using System.Drawing.Printing;
 using Newtonsoft.Json.Bson;
 using System.Security.Cryptography;
 using System.Security;
-using Allemex.Stawki;
-using Allemex.Firmy;
-using static Allemex.Bdo.Faktury;
-using WebService.Soap;
-using Allemex.EwidencjaOdpadow.Szablony;
-using Allemex.Helpers;
 using System.Runtime.CompilerServices;
-using Allemex.Bdo;
 
 namespace Allemex.Ustawienia
 {
@@ -43,7 +33,7 @@ namespace Allemex.Ustawienia
         public int Id
         {
             get { return fId; }
-            set { }
+            set { SetPropertyValue("Id", ref fId, value); }
          }
 
         string fNazwa;
@@ -56,7 +46,7 @@ namespace Allemex.Ustawienia
         public string Nazwa
         {
             get { return fNazwa; }
-            set { }
+            set { SetPropertyValue("Nazwa", ref fNazwa, value); }
          }
 
         string fUlica;
@@ -64,7 +54,7 @@ namespace Allemex.Ustawienia
         public string Ulica
         {
             get { return fUlica; }
-            set { }
+            set { SetPropertyValue("Ulica", ref fUlica, value); }
          }
 
         string fNrLokalu;
@@ -72,7 +62,7 @@ namespace Allemex.Ustawienia
         public string NrLokalu
         {
             get { return fNrLokalu; }
-            set { }
+            set { SetPropertyValue("NrLokalu", ref fNrLokalu, value); }
          }
 
         string fNrDomu;
@@ -80,7 +70,7 @@ namespace Allemex.Ustawienia
         public string NrDomu
         {
             get { return fNrDomu; }
-            set { }
+            set { SetPropertyValue("NrDomu", ref fNrDomu, value); }
          }
 
         string fMiasto;
@@ -88,7 +78,7 @@ namespace Allemex.Ustawienia
         public string Miasto
         {
             get { return fMiasto; }
-            set { }
+            set { SetPropertyValue("Miasto", ref fMiasto, value); }
          }
 
         string fKodPocztowy;
@@ -96,7 +86,7 @@ namespace Allemex.Ustawienia
         public string KodPocztowy
         {
             get { return fKodPocztowy; }
-            set { }
+            set { SetPropertyValue("KodPocztowy", ref fKodPocztowy, value); }
          }
 
         string fWojewodztwo;
@@ -104,7 +94,7 @@ namespace Allemex.Ustawienia
         public string Wojewodztwo
         {
             get { return fWojewodztwo; }
-            set { }
+            set { SetPropertyValue("Wojewodztwo", ref fWojewodztwo, value); }
          }
 
         string fWojewodztwo_Skrot;
@@ -116,7 +106,7 @@ namespace Allemex.Ustawienia
         public string Wojewodztwo_Skrot
         {
             get { return fWojewodztwo_Skrot; }
-            set { }
+            set { SetPropertyValue("Wojewodztwo_Skrot", ref fWojewodztwo_Skrot, value); }
          }
 
         string fPowiat;
@@ -124,7 +114,7 @@ namespace Allemex.Ustawienia
         public string Powiat
         {
             get { return fPowiat; }
-            set { }
+            set { SetPropertyValue("Powiat", ref fPowiat, value); }
          }
 
         string fGmina;
@@ -132,7 +122,7 @@ namespace Allemex.Ustawienia
         public string Gmina
         {
             get { return fGmina; }
-            set { }
+            set { SetPropertyValue("Gmina", ref fGmina, value); }
          }
 
         string fPoczta;
@@ -140,7 +130,7 @@ namespace Allemex.Ustawienia
         public string Poczta
         {
             get { return fPoczta; }
-            set { }
+            set { SetPropertyValue("Poczta", ref fPoczta, value); }
          }
 
         string fMiejsceProwadzeniaDzialalnosci;
@@ -152,7 +142,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzeniaDzialalnosci
         {
             get { return fMiejsceProwadzeniaDzialalnosci; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzeniaDzialalnosci", ref fMiejsceProwadzeniaDzialalnosci, value); }
          }
 
         string fKodKraju;
@@ -160,7 +150,7 @@ namespace Allemex.Ustawienia
         public string KodKraju
         {
             get { return fKodKraju; }
-            set { }
+            set { SetPropertyValue("KodKraju", ref fKodKraju, value); }
          }
 
         int fTypFirmy;
@@ -172,14 +162,14 @@ namespace Allemex.Ustawienia
         public int TypFirmy
         {
             get { return fTypFirmy; }
-            set { }
+            set { SetPropertyValue("TypFirmy", ref fTypFirmy, value); }
          }
 
         int fRodzajPodmiotu;
          public int RodzajPodmiotu
         {
             get { return fRodzajPodmiotu; }
-            set { }
+            set { SetPropertyValue("RodzajPodmiotu", ref fRodzajPodmiotu, value); }
          }
 
         string fNIP;
@@ -187,7 +177,7 @@ namespace Allemex.Ustawienia
         public string NIP
         {
             get { return fNIP; }
-            set { }
+            set { SetPropertyValue("NIP", ref fNIP, value); }
          }
 
         string fREGON;
@@ -195,7 +185,7 @@ namespace Allemex.Ustawienia
         public string REGON
         {
             get { return fREGON; }
-            set { }
+            set { SetPropertyValue("REGON", ref fREGON, value); }
          }
 
         string fNumerRejestrowy;
@@ -203,7 +193,7 @@ namespace Allemex.Ustawienia
         public string NumerRejestrowy
         {
             get { return fNumerRejestrowy; }
-            set { }
+            set { SetPropertyValue("NumerRejestrowy", ref fNumerRejestrowy, value); }
          }
 
         string fNumerRejestrowy_BDO;
@@ -211,7 +201,7 @@ namespace Allemex.Ustawienia
         public string NumerRejestrowy_BDO
         {
             get { return fNumerRejestrowy_BDO; }
-            set { }
+            set { SetPropertyValue("NumerRejestrowy_BDO", ref fNumerRejestrowy_BDO, value); }
          }
 
         string fNumerPKD;
@@ -223,7 +213,7 @@ namespace Allemex.Ustawienia
         public string NumerPKD
         {
             get { return fNumerPKD; }
-            set { }
+            set { SetPropertyValue("NumerPKD", ref fNumerPKD, value); }
          }
 
         string fNumerStacjiDemontazu;
@@ -235,7 +225,7 @@ namespace Allemex.Ustawienia
         public string NumerStacjiDemontazu
         {
             get { return fNumerStacjiDemontazu; }
-            set { }
+            set { SetPropertyValue("NumerStacjiDemontazu", ref fNumerStacjiDemontazu, value); }
          }
 
         DateTime fDataRozpoczecia;
@@ -243,14 +233,14 @@ namespace Allemex.Ustawienia
         public DateTime DataRozpoczecia
         {
             get { return fDataRozpoczecia; }
-            set { }
+            set { SetPropertyValue("DataRozpoczecia", ref fDataRozpoczecia, value); }
          }
 
         DateTime fDataZakonczenia;
          public DateTime DataZakonczenia
         {
             get { return fDataZakonczenia; }
-            set { }
+            set { SetPropertyValue("DataZakonczenia", ref fDataZakonczenia, value); }
          }
 
         string fLogo;
@@ -258,7 +248,7 @@ namespace Allemex.Ustawienia
         public string Logo
         {
             get { return fLogo; }
-            set { }
+            set { SetPropertyValue("Logo", ref fLogo, value); }
          }
 
         /// <summary>
@@ -300,7 +290,7 @@ namespace Allemex.Ustawienia
         public string Reprezentant1_Imie
         {
             get { return fReprezentant1_Imie; }
-            set { }
+            set { SetPropertyValue("Reprezentant1_Imie", ref fReprezentant1_Imie, value); }
          }
 
         bool fReprezentant1_PCC;
@@ -308,7 +298,7 @@ namespace Allemex.Ustawienia
         public bool Reprezentant1_PCC
         {
             get { return fReprezentant1_PCC; }
-            set { }
+            set { SetPropertyValue("Reprezentant1_PCC", ref fReprezentant1_PCC, value); }
          }
 
         string fReprezentant2_Imie;
@@ -316,7 +306,7 @@ namespace Allemex.Ustawienia
         public string Reprezentant2_Imie
         {
             get { return fReprezentant2_Imie; }
-            set { }
+            set { SetPropertyValue("Reprezentant2_Imie", ref fReprezentant2_Imie, value); }
          }
 
         string fReprezentant2_Telefon;
@@ -324,7 +314,7 @@ namespace Allemex.Ustawienia
         public string Reprezentant2_Telefon
         {
             get { return fReprezentant2_Telefon; }
-            set { }
+            set { SetPropertyValue("Reprezentant2_Telefon", ref fReprezentant2_Telefon, value); }
          }
 
         string fReprezentant2_Email;
@@ -332,7 +322,7 @@ namespace Allemex.Ustawienia
         public string Reprezentant2_Email
         {
             get { return fReprezentant2_Email; }
-            set { }
+            set { SetPropertyValue("Reprezentant2_Email", ref fReprezentant2_Email, value); }
          }
 
         string fReprezentant1_Nazwisko;
@@ -340,7 +330,7 @@ namespace Allemex.Ustawienia
         public string Reprezentant1_Nazwisko
         {
             get { return fReprezentant1_Nazwisko; }
-            set { }
+            set { SetPropertyValue("Reprezentant1_Nazwisko", ref fReprezentant1_Nazwisko, value); }
          }
 
         string fReprezentant2_Nazwisko;
@@ -348,7 +338,7 @@ namespace Allemex.Ustawienia
         public string Reprezentant2_Nazwisko
         {
             get { return fReprezentant2_Nazwisko; }
-            set { }
+            set { SetPropertyValue("Reprezentant2_Nazwisko", ref fReprezentant2_Nazwisko, value); }
          }
 
         string fUrzadCelny_Nazwa;
@@ -356,7 +346,7 @@ namespace Allemex.Ustawienia
         public string UrzadCelny_Nazwa
         {
             get { return fUrzadCelny_Nazwa; }
-            set { }
+            set { SetPropertyValue("UrzadCelny_Nazwa", ref fUrzadCelny_Nazwa, value); }
          }
 
         string fUrzadCelny_Adres;
@@ -364,7 +354,7 @@ namespace Allemex.Ustawienia
         public string UrzadCelny_Adres
         {
             get { return fUrzadCelny_Adres; }
-            set { }
+            set { SetPropertyValue("UrzadCelny_Adres", ref fUrzadCelny_Adres, value); }
          }
 
         string fUrzadCelny_Kod;
@@ -372,7 +362,7 @@ namespace Allemex.Ustawienia
         public string UrzadCelny_Kod
         {
             get { return fUrzadCelny_Kod; }
-            set { }
+            set { SetPropertyValue("UrzadCelny_Kod", ref fUrzadCelny_Kod, value); }
          }
 
         string fUrzadSkarbowy;
@@ -380,7 +370,7 @@ namespace Allemex.Ustawienia
         public string UrzadSkarbowy
         {
             get { return fUrzadSkarbowy; }
-            set { }
+            set { SetPropertyValue("UrzadSkarbowy", ref fUrzadSkarbowy, value); }
          }
 
         string fUrzadSkarbowy_Kod;
@@ -388,7 +378,7 @@ namespace Allemex.Ustawienia
         public string UrzadSkarbowy_Kod
         {
             get { return fUrzadSkarbowy_Kod; }
-            set { }
+            set { SetPropertyValue("UrzadSkarbowy_Kod", ref fUrzadSkarbowy_Kod, value); }
          }
 
         string fPCC3_NazwaPelna;
@@ -396,7 +386,7 @@ namespace Allemex.Ustawienia
         public string PCC3_NazwaPelna
         {
             get { return fPCC3_NazwaPelna; }
-            set { }
+            set { SetPropertyValue("PCC3_NazwaPelna", ref fPCC3_NazwaPelna, value); }
          }
 
         string fPCC3_NazwaSkrocona;
@@ -404,14 +394,14 @@ namespace Allemex.Ustawienia
         public string PCC3_NazwaSkrocona
         {
             get { return fPCC3_NazwaSkrocona; }
-            set { }
+            set { SetPropertyValue("PCC3_NazwaSkrocona", ref fPCC3_NazwaSkrocona, value); }
          }
 
         DateTime fDataUrodzenia;
          public DateTime DataUrodzenia
         {
             get { return fDataUrodzenia; }
-            set { }
+            set { SetPropertyValue("DataUrodzenia", ref fDataUrodzenia, value); }
          }
 
         string fImieOjca;
@@ -419,7 +409,7 @@ namespace Allemex.Ustawienia
         public string ImieOjca
         {
             get { return fImieOjca; }
-            set { }
+            set { SetPropertyValue("ImieOjca", ref fImieOjca, value); }
          }
 
         string fImieMatki;
@@ -427,7 +417,7 @@ namespace Allemex.Ustawienia
         public string ImieMatki
         {
             get { return fImieMatki; }
-            set { }
+            set { SetPropertyValue("ImieMatki", ref fImieMatki, value); }
          }
 
         string fPESEL;
@@ -435,7 +425,7 @@ namespace Allemex.Ustawienia
         public string PESEL
         {
             get { return fPESEL; }
-            set { }
+            set { SetPropertyValue("PESEL", ref fPESEL, value); }
          }
 
         string fAdresZamieszkania_Wojewodztwo;
@@ -443,7 +433,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_Wojewodztwo
         {
             get { return fAdresZamieszkania_Wojewodztwo; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_Wojewodztwo", ref fAdresZamieszkania_Wojewodztwo, value); }
          }
 
         string fAdresZamieszkania_Powiat;
@@ -451,7 +441,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_Powiat
         {
             get { return fAdresZamieszkania_Powiat; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_Powiat", ref fAdresZamieszkania_Powiat, value); }
          }
 
         string fAdresZamieszkania_Gmina;
@@ -459,7 +449,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_Gmina
         {
             get { return fAdresZamieszkania_Gmina; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_Gmina", ref fAdresZamieszkania_Gmina, value); }
          }
 
         string fAdresZamieszkania_Ulica;
@@ -467,7 +457,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_Ulica
         {
             get { return fAdresZamieszkania_Ulica; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_Ulica", ref fAdresZamieszkania_Ulica, value); }
          }
 
         string fAdresZamieszkania_NrDomu;
@@ -475,7 +465,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_NrDomu
         {
             get { return fAdresZamieszkania_NrDomu; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_NrDomu", ref fAdresZamieszkania_NrDomu, value); }
          }
 
         string fAdresZamieszkania_NrLokalu;
@@ -483,7 +473,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_NrLokalu
         {
             get { return fAdresZamieszkania_NrLokalu; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_NrLokalu", ref fAdresZamieszkania_NrLokalu, value); }
          }
 
         string fAdresZamieszkania_Miasto;
@@ -491,7 +481,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_Miasto
         {
             get { return fAdresZamieszkania_Miasto; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_Miasto", ref fAdresZamieszkania_Miasto, value); }
          }
 
         string fAdresZamieszkania_KodPocztowy;
@@ -499,7 +489,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_KodPocztowy
         {
             get { return fAdresZamieszkania_KodPocztowy; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_KodPocztowy", ref fAdresZamieszkania_KodPocztowy, value); }
          }
 
         string fAdresZamieszkania_Poczta;
@@ -507,7 +497,7 @@ namespace Allemex.Ustawienia
         public string AdresZamieszkania_Poczta
         {
             get { return fAdresZamieszkania_Poczta; }
-            set { }
+            set { SetPropertyValue("AdresZamieszkania_Poczta", ref fAdresZamieszkania_Poczta, value); }
          }
 
         string fAdresSiedziby_Wojewodztwo;
@@ -515,7 +505,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_Wojewodztwo
         {
             get { return fAdresSiedziby_Wojewodztwo; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_Wojewodztwo", ref fAdresSiedziby_Wojewodztwo, value); }
          }
 
         string fAdresSiedziby_Powiat;
@@ -523,7 +513,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_Powiat
         {
             get { return fAdresSiedziby_Powiat; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_Powiat", ref fAdresSiedziby_Powiat, value); }
          }
 
         string fAdresSiedziby_Gmina;
@@ -531,7 +521,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_Gmina
         {
             get { return fAdresSiedziby_Gmina; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_Gmina", ref fAdresSiedziby_Gmina, value); }
          }
 
         string fAdresSiedziby_Ulica;
@@ -539,7 +529,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_Ulica
         {
             get { return fAdresSiedziby_Ulica; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_Ulica", ref fAdresSiedziby_Ulica, value); }
          }
 
         string fAdresSiedziby_NrDomu;
@@ -547,7 +537,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_NrDomu
         {
             get { return fAdresSiedziby_NrDomu; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_NrDomu", ref fAdresSiedziby_NrDomu, value); }
          }
 
         string fAdresSiedziby_NrLokalu;
@@ -555,7 +545,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_NrLokalu
         {
             get { return fAdresSiedziby_NrLokalu; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_NrLokalu", ref fAdresSiedziby_NrLokalu, value); }
          }
 
         string fAdresSiedziby_Miasto;
@@ -563,7 +553,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_Miasto
         {
             get { return fAdresSiedziby_Miasto; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_Miasto", ref fAdresSiedziby_Miasto, value); }
          }
 
         string fAdresSiedziby_KodPocztowy;
@@ -571,7 +561,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_KodPocztowy
         {
             get { return fAdresSiedziby_KodPocztowy; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_KodPocztowy", ref fAdresSiedziby_KodPocztowy, value); }
          }
 
         string fAdresSiedziby_Poczta;
@@ -579,7 +569,7 @@ namespace Allemex.Ustawienia
         public string AdresSiedziby_Poczta
         {
             get { return fAdresSiedziby_Poczta; }
-            set { }
+            set { SetPropertyValue("AdresSiedziby_Poczta", ref fAdresSiedziby_Poczta, value); }
          }
 
         string fLokalnyOddzial_Telefon;
@@ -587,7 +577,7 @@ namespace Allemex.Ustawienia
         public string LokalnyOddzial_Telefon
         {
             get { return fLokalnyOddzial_Telefon; }
-            set { }
+            set { SetPropertyValue("LokalnyOddzial_Telefon", ref fLokalnyOddzial_Telefon, value); }
          }
 
         string fLokalnyOddzial_Nazwa;
@@ -595,7 +585,7 @@ namespace Allemex.Ustawienia
         public string LokalnyOddzial_Nazwa
         {
             get { return fLokalnyOddzial_Nazwa; }
-            set { }
+            set { SetPropertyValue("LokalnyOddzial_Nazwa", ref fLokalnyOddzial_Nazwa, value); }
          }
 
         string fLokalnyOddzial_Miasto;
@@ -603,7 +593,7 @@ namespace Allemex.Ustawienia
         public string LokalnyOddzial_Miasto
         {
             get { return fLokalnyOddzial_Miasto; }
-            set { }
+            set { SetPropertyValue("LokalnyOddzial_Miasto", ref fLokalnyOddzial_Miasto, value); }
          }
 
         string fLokalnyOddzial_KodPocztowy;
@@ -611,7 +601,7 @@ namespace Allemex.Ustawienia
         public string LokalnyOddzial_KodPocztowy
         {
             get { return fLokalnyOddzial_KodPocztowy; }
-            set { }
+            set { SetPropertyValue("LokalnyOddzial_KodPocztowy", ref fLokalnyOddzial_KodPocztowy, value); }
          }
 
         string fLokalnyOddzial_Ulica;
@@ -619,7 +609,7 @@ namespace Allemex.Ustawienia
         public string LokalnyOddzial_Ulica
         {
             get { return fLokalnyOddzial_Ulica; }
-            set { }
+            set { SetPropertyValue("LokalnyOddzial_Ulica", ref fLokalnyOddzial_Ulica, value); }
          }
 
         string fLokalnyOddzial_NrDomu;
@@ -627,7 +617,7 @@ namespace Allemex.Ustawienia
         public string LokalnyOddzial_NrDomu
         {
             get { return fLokalnyOddzial_NrDomu; }
-            set { }
+            set { SetPropertyValue("LokalnyOddzial_NrDomu", ref fLokalnyOddzial_NrDomu, value); }
          }
 
         string fLokalnyOddzial_NrLokalu;
@@ -635,49 +625,49 @@ namespace Allemex.Ustawienia
         public string LokalnyOddzial_NrLokalu
         {
             get { return fLokalnyOddzial_NrLokalu; }
-            set { }
+            set { SetPropertyValue("LokalnyOddzial_NrLokalu", ref fLokalnyOddzial_NrLokalu, value); }
          }
 
         bool fWytwarzanie;
          public bool Wytwarzanie
         {
             get { return fWytwarzanie; }
-            set { }
+            set { SetPropertyValue("Wytwarzanie", ref fWytwarzanie, value); }
          }
 
         bool fZbieranie;
          public bool Zbieranie
         {
             get { return fZbieranie; }
-            set { }
+            set { SetPropertyValue("Zbieranie", ref fZbieranie, value); }
          }
 
         bool fOdzysk;
          public bool Odzysk
         {
             get { return fOdzysk; }
-            set { }
+            set { SetPropertyValue("Odzysk", ref fOdzysk, value); }
          }
 
         bool fUnieszkodliwianie;
          public bool Unieszkodliwianie
         {
             get { return fUnieszkodliwianie; }
-            set { }
+            set { SetPropertyValue("Unieszkodliwianie", ref fUnieszkodliwianie, value); }
          }
 
         bool fOdbiorKomunalnych;
          public bool OdbiorKomunalnych
         {
             get { return fOdbiorKomunalnych; }
-            set { }
+            set { SetPropertyValue("OdbiorKomunalnych", ref fOdbiorKomunalnych, value); }
          }
 
         bool fFirmaUslugowa;
          public bool FirmaUslugowa
         {
             get { return fFirmaUslugowa; }
-            set { }
+            set { SetPropertyValue("FirmaUslugowa", ref fFirmaUslugowa, value); }
          }
 
         string fFax;
@@ -685,7 +675,7 @@ namespace Allemex.Ustawienia
         public string Fax
         {
             get { return fFax; }
-            set { }
+            set { SetPropertyValue("Fax", ref fFax, value); }
          }
 
         string fTelefon;
@@ -693,7 +683,7 @@ namespace Allemex.Ustawienia
         public string Telefon
         {
             get { return fTelefon; }
-            set { }
+            set { SetPropertyValue("Telefon", ref fTelefon, value); }
          }
 
         string fAdresEmail;
@@ -701,7 +691,7 @@ namespace Allemex.Ustawienia
         public string AdresEmail
         {
             get { return fAdresEmail; }
-            set { }
+            set { SetPropertyValue("AdresEmail", ref fAdresEmail, value); }
          }
 
         string fStronaWWW;
@@ -709,7 +699,7 @@ namespace Allemex.Ustawienia
         public string StronaWWW
         {
             get { return fStronaWWW; }
-            set { }
+            set { SetPropertyValue("StronaWWW", ref fStronaWWW, value); }
          }
 
         string fMiejsceProwadzenia_Wojewodztwo;
@@ -717,7 +707,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_Wojewodztwo
         {
             get { return fMiejsceProwadzenia_Wojewodztwo; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_Wojewodztwo", ref fMiejsceProwadzenia_Wojewodztwo, value); }
          }
 
         string fMiejsceProwadzenia_Gmina;
@@ -725,7 +715,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_Gmina
         {
             get { return fMiejsceProwadzenia_Gmina; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_Gmina", ref fMiejsceProwadzenia_Gmina, value); }
          }
 
         string fMiejsceProwadzenia_Miasto;
@@ -733,7 +723,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_Miasto
         {
             get { return fMiejsceProwadzenia_Miasto; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_Miasto", ref fMiejsceProwadzenia_Miasto, value); }
          }
 
         string fMiejsceProwadzenia_Telefon;
@@ -741,7 +731,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_Telefon
         {
             get { return fMiejsceProwadzenia_Telefon; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_Telefon", ref fMiejsceProwadzenia_Telefon, value); }
          }
 
         string fMiejsceProwadzenia_Fax;
@@ -749,7 +739,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_Fax
         {
             get { return fMiejsceProwadzenia_Fax; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_Fax", ref fMiejsceProwadzenia_Fax, value); }
          }
 
         string fMiejsceProwadzenia_Ulica;
@@ -757,7 +747,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_Ulica
         {
             get { return fMiejsceProwadzenia_Ulica; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_Ulica", ref fMiejsceProwadzenia_Ulica, value); }
          }
 
         string fMiejsceProwadzenia_NrDomu;
@@ -765,7 +755,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_NrDomu
         {
             get { return fMiejsceProwadzenia_NrDomu; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_NrDomu", ref fMiejsceProwadzenia_NrDomu, value); }
          }
 
         string fMiejsceProwadzenia_NrLokalu;
@@ -773,7 +763,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_NrLokalu
         {
             get { return fMiejsceProwadzenia_NrLokalu; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_NrLokalu", ref fMiejsceProwadzenia_NrLokalu, value); }
          }
 
         string fMiejsceProwadzenia_KodPocztowy;
@@ -781,7 +771,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_KodPocztowy
         {
             get { return fMiejsceProwadzenia_KodPocztowy; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_KodPocztowy", ref fMiejsceProwadzenia_KodPocztowy, value); }
          }
 
         string fMiejsceProwadzenia_AdresEmail;
@@ -789,7 +779,7 @@ namespace Allemex.Ustawienia
         public string MiejsceProwadzenia_AdresEmail
         {
             get { return fMiejsceProwadzenia_AdresEmail; }
-            set { }
+            set { SetPropertyValue("MiejsceProwadzenia_AdresEmail", ref fMiejsceProwadzenia_AdresEmail, value); }
          }
 
         string fBDO_UUID;
@@ -800,7 +790,7 @@ namespace Allemex.Ustawienia
         public string BDO_UUID
         {
             get { return fBDO_UUID; }
-            set { }
+            set { SetPropertyValue("BDO_UUID", ref fBDO_UUID, value); }
          }
 
         string fBDO_NazwaUzytkownika;
@@ -812,7 +802,7 @@ namespace Allemex.Ustawienia
         public string BDO_NazwaUzytkownika
         {
             get { return fBDO_NazwaUzytkownika; }
-            set { }
+            set { SetPropertyValue("BDO_NazwaUzytkownika", ref fBDO_NazwaUzytkownika, value); }
          }
 
         string fBDO_Haslo;
@@ -820,7 +810,7 @@ namespace Allemex.Ustawienia
         public string BDO_Haslo
         {
             get { return fBDO_Haslo; }
-            set { }
+            set { SetPropertyValue("BDO_Haslo", ref fBDO_Haslo, value); }
          }
 
         bool fBDO_KontoTestowe;
@@ -831,7 +821,7 @@ namespace Allemex.Ustawienia
         public bool BDO_KontoTestowe
         {
             get { return fBDO_KontoTestowe; }
-            set { }
+            set { SetPropertyValue("BDO_KontoTestowe", ref fBDO_KontoTestowe, value); }
          }
 
         [DevExpress.Xpo.NonPersistent, DevExpress.Xpo.DisplayName("Ulica")]
@@ -839,19 +829,19 @@ namespace Allemex.Ustawienia
          
         
         {
-            get { return null; }
+            get { return Polacz(" ", Ulica, Polacz("/", NrDomu, NrLokalu)); }
              }
 
         [DevExpress.Xpo.NonPersistent, DevExpress.Xpo.Delayed]
         public string PelnyAdres
         {
-            get { return null; }
+            get { return Polacz(Environment.NewLine, PelnaUlica, Polacz(" ", KodPocztowy, Miasto)); }
              }
 
         [DevExpress.Xpo.NonPersistent, DevExpress.Xpo.Delayed]
         public string PelnyAdresWiersz
         {
-            get { return null; }
+            get { return Polacz(", ", PelnaUlica, Polacz(" ", KodPocztowy, Miasto)); }
              }
 
         [DevExpress.Xpo.NonPersistent]
@@ -859,26 +849,26 @@ namespace Allemex.Ustawienia
         {
             get
             {
-               return null; }
+               return Polacz(Environment.NewLine, Nazwa, PelnyAdres, string.IsNullOrEmpty(NIP) ? null : "NIP: " + NIP); }
            }
         
 
         [DevExpress.Xpo.NonPersistent]
         public string Dane_Nazwa_Adres
         {
-            get { return null;  }
+            get { return Polacz(Environment.NewLine, Nazwa, PelnyAdres);  }
              }
 
         [DevExpress.Xpo.NonPersistent]
         public string Dane_Wiersz
         {
-            get { return null;  }
+            get { return Polacz(", ", Nazwa, PelnyAdresWiersz, string.IsNullOrEmpty(NIP) ? null : "NIP: " + NIP);  }
              }
 
         [DevExpress.Xpo.NonPersistent, DevExpress.Xpo.Delayed]
         static public string DaneFirmy
         {
-            get { return null;  }
+            get { return Pobierz(XpoDefault.Session)?.Dane;  }
              }
 
         [DevExpress.Xpo.NonPersistent, DevExpress.Xpo.Delayed]
@@ -887,38 +877,38 @@ namespace Allemex.Ustawienia
             get
             {
                   
-                return null;
+                return Pobierz(XpoDefault.Session)?.Nazwa;
             }
         }
 
         [DevExpress.Xpo.NonPersistent]
         public string DaneOddzialu
         {
-            get { return null;  }
+            get { return Polacz(Environment.NewLine, LokalnyOddzial_Nazwa, Polacz(" ", LokalnyOddzial_Ulica, Polacz("/", LokalnyOddzial_NrDomu, LokalnyOddzial_NrLokalu)), Polacz(" ", LokalnyOddzial_KodPocztowy, LokalnyOddzial_Miasto), string.IsNullOrEmpty(LokalnyOddzial_Telefon) ? null : "Tel.: " + LokalnyOddzial_Telefon);  }
              }
 
         [DevExpress.Xpo.NonPersistent]
         public string DaneFirmyOddzial
         {
-            get { return null;  }
+            get { return Polacz(Environment.NewLine, Dane, DaneOddzialu);  }
              }
 
         [DevExpress.Xpo.NonPersistent]
         static public string DaneFirmy_Oddzial
         {
-            get { return null;  }
+            get { return Pobierz(XpoDefault.Session)?.DaneFirmyOddzial;  }
              }
 
         [DevExpress.Xpo.NonPersistent]
         static public string DaneFirmy_Telefon
         {
-            get { return null;  }
+            get { return Pobierz(XpoDefault.Session) is xPieczatka Firma ? Polacz(Environment.NewLine, Firma.Dane, string.IsNullOrEmpty(Firma.Telefon) ? null : "Tel.: " + Firma.Telefon) : null;  }
              }
 
         [DevExpress.Xpo.NonPersistent]
         static public string DaneFirmyHTML
         {
-            get { return null;  }
+            get { return Pobierz(XpoDefault.Session)?.Dane.Replace(Environment.NewLine, "<br>");  }
              }
 
        /// <summary>
@@ -927,7 +917,8 @@ namespace Allemex.Ustawienia
        /// </summary>
        static public xPieczatka Pobierz(Session sesja)
         {
-            
+            foreach (xPieczatka Firma in new XPCollection<xPieczatka>(sesja))
+                return Firma;
 
            return null;
 
@@ -938,7 +929,7 @@ namespace Allemex.Ustawienia
         {
             get
             {
-                return null;
+                return Pobierz(XpoDefault.Session)?.MiejsceDzialalnosci;
             }
         }
 
@@ -947,7 +938,7 @@ namespace Allemex.Ustawienia
         {
             get
             {
-                return null;
+                return Polacz(", ", Nazwa, AdresMiejscaDzialalnosci);
 
             }
         }
@@ -956,7 +947,7 @@ namespace Allemex.Ustawienia
         {
             get
             {
-                return null;
+                return Polacz(", ", Polacz(" ", MiejsceProwadzenia_Ulica, Polacz("/", MiejsceProwadzenia_NrDomu, MiejsceProwadzenia_NrLokalu)), Polacz(" ", MiejsceProwadzenia_KodPocztowy, MiejsceProwadzenia_Miasto));
 
             }
         }
@@ -966,8 +957,23 @@ namespace Allemex.Ustawienia
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void UtworzDomyslne()
         {
-           
+            using (var unitOfWork = new UnitOfWork(XpoDefault.DataLayer))
+            {
+                if (Pobierz(unitOfWork) == null)
+                {
+                    new xPieczatka(unitOfWork).Save();
+                    unitOfWork.CommitChanges();
+                }
+            }
 
+        }
+
+        /// <summary>
+        /// Joins the non-empty parts with the separator; empty parts are left out.
+        /// </summary>
+        static string Polacz(string separator, params string[] czesci)
+        {
+            return string.Join(separator, Array.FindAll(czesci, c => !string.IsNullOrEmpty(c)));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
