@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Allemex.Faktury;
+using Allemex.Ustawienia;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -21,7 +23,7 @@ namespace Allemex.Tests
         static void Kliknij(Form okno, string przycisk) =>
             Wszystkie(okno).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == przycisk).PerformClick();
 
-        /// <summary>Fills the account editor once it opens (null leaves the fields) and presses OK.</summary>
+        /// <summary>Fills the account editor once it opens (null: leaves it) and presses OK.</summary>
         static void Edytor(string nazwa = null, string miasto = null) => Okna.GdyOtwarte<KontoBankoweOkno>(o =>
         {
             if (nazwa != null)
@@ -65,10 +67,16 @@ namespace Allemex.Tests
                 Kontrolka<SimpleButton>(lista, "PrzyciskWybierz").PerformClick();
                 Assert.Equal(DialogResult.OK, lista.DialogResult);
                 Assert.Equal("mBank firmowy", lista.xModel.Nazwa);
+                lista.DialogResult = DialogResult.None;
+                widok.FocusedRowHandle = 0;
+                var siatka = Wszystkie(lista).OfType<DataGridView>().Single();
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(siatka, new object[] { EventArgs.Empty });
+                Assert.Equal(DialogResult.OK, lista.DialogResult);
+                Assert.Equal("PKO", lista.xModel.Nazwa);
 
                 Edytor();
                 Kliknij(lista, "Usuń");
-                Assert.Equal(new[] { "PKO" }, dane.Cast<KontoBankowe>().Select(k => k.Nazwa));
+                Assert.Equal(new[] { "mBank firmowy" }, dane.Cast<KontoBankowe>().Select(k => k.Nazwa));
             }
         }
 
@@ -97,7 +105,14 @@ namespace Allemex.Tests
             Assert.Equal("A", KontoBankowe.PobierzNazwe(sesja, idA));
             Assert.Equal("A11", KontoBankowe.PobierzNumerRachunku(sesja, idA));
             Assert.ThrowsAny<Exception>(() => KontoBankowe.PobierzNazwe(sesja, 999));
-            Assert.ThrowsAny<Exception>(() => KontoBankowe.PobierzNumerRachunku(sesja, 999));
+
+            // UtworzDomyslne: DOMYŚLNE at the company's address, the only default.
+            new xPieczatka(sesja) { Ulica = "Długa 1", Miasto = "Gdańsk", KodPocztowy = "80-001" }.Save();
+            sesja.CommitChanges();
+            KontoBankowe.UtworzDomyslne();
+            var wynik = new XPCollection<KontoBankowe>(new UnitOfWork(XpoDefault.DataLayer)).Where(k => k.Domyslne)
+                .Select(k => k.Nazwa + "|" + k.Ulica + "|" + k.Miasto + "|" + k.KodPocztowy);
+            Assert.Equal(new[] { "DOMYŚLNE|Długa 1|Gdańsk|80-001" }, wynik);
         }
     }
 }

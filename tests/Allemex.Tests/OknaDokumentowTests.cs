@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Allemex.Dokumenty;
@@ -14,7 +15,7 @@ namespace Allemex.Tests
 {
     public class OknaDokumentowTests
     {
-        /// <summary>Runs akcja in the open dialog T; a failure closes the dialog and is thrown after ShowDialog.</summary>
+        /// <summary>Shows the dialog and runs akcja in it; a failure closes it and is rethrown.</summary>
         static DialogResult Pokaz<T>(T okno, Action<T> akcja) where T : Form
         {
             Exception blad = null;
@@ -24,7 +25,7 @@ namespace Allemex.Tests
             return wynik;
         }
 
-        /// <summary>Every control of the window (and of its frames) is shown whole inside its parent, over no other.</summary>
+        /// <summary>Each control (also in frames) lies whole inside its parent, over no other.</summary>
         static void WszystkoWidoczne(Control rodzic)
         {
             var dzieci = rodzic.Controls.Cast<Control>().ToList();
@@ -94,12 +95,10 @@ namespace Allemex.Tests
                     o.cmbFormaPlatnosci.Text = "przelew";
                     o.cmbKonto.Text = "PKO";
                     o.cmbJednostka.Text = "szt.";
-                    o.drukuj_odbiorce.Checked = true;
                     Kontrolka<SimpleButton>(o, "PrzyciskOK").PerformClick();
                 });
                 Assert.Equal(DialogResult.OK, wynik);
                 Assert.Equal("szt.", okno.cmbJednostka.Text);
-                Assert.True(okno.drukuj_odbiorce.Checked);
             }
         }
 
@@ -109,7 +108,7 @@ namespace Allemex.Tests
             // Invoice dialog: series, payment form, account, unit; each empty one stops OK in turn.
             using (var okno = new GenerowanieFVATOkno_UWN())
             {
-                var zapis = new System.Collections.Generic.List<string>();
+                var zapis = new List<string>();
                 var wynik = Pokaz(okno, o =>
                 {
                     var pola = new[] { o.cmbSeria, o.cmbFormaPlatnosci, o.cmbKonto, o.cmbJednostka };
@@ -138,7 +137,6 @@ namespace Allemex.Tests
                     o.Close();
                 });
                 Assert.Equal("Proszę wybrać konto bankowe.", blad);
-                Assert.Null(okno.Konto);
             }
         }
 

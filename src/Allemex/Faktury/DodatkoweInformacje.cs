@@ -115,7 +115,6 @@ namespace Allemex.Faktury
             this.EtykietaPytanie.Location = new System.Drawing.Point(12, 12);
             this.EtykietaPytanie.Name = "EtykietaPytanie";
             this.EtykietaPytanie.Size = new System.Drawing.Size(360, 36);
-            this.EtykietaPytanie.StyleController = this.layoutControl1;
             this.EtykietaPytanie.TabIndex = 4;
             this.EtykietaPytanie.Text = "Czy ustawić konto jako domyślne?";
             // 

@@ -272,7 +272,6 @@ namespace Allemex.Faktury
             this.EtykietaNazwa.Location = new System.Drawing.Point(12, 12);
             this.EtykietaNazwa.Name = "EtykietaNazwa";
             this.EtykietaNazwa.Size = new System.Drawing.Size(126, 20);
-            this.EtykietaNazwa.StyleController = this.layoutControl1;
             this.EtykietaNazwa.TabIndex = 4;
             this.EtykietaNazwa.Text = "Nazwa:";
             // 
@@ -281,7 +280,6 @@ namespace Allemex.Faktury
             this.PoleNazwa.Location = new System.Drawing.Point(142, 12);
             this.PoleNazwa.Name = "PoleNazwa";
             this.PoleNazwa.Size = new System.Drawing.Size(310, 20);
-            this.PoleNazwa.StyleController = this.layoutControl1;
             this.PoleNazwa.TabIndex = 5;
             // 
             // EtykietaNazwaBanku
@@ -289,7 +287,6 @@ namespace Allemex.Faktury
             this.EtykietaNazwaBanku.Location = new System.Drawing.Point(12, 36);
             this.EtykietaNazwaBanku.Name = "EtykietaNazwaBanku";
             this.EtykietaNazwaBanku.Size = new System.Drawing.Size(126, 20);
-            this.EtykietaNazwaBanku.StyleController = this.layoutControl1;
             this.EtykietaNazwaBanku.TabIndex = 6;
             this.EtykietaNazwaBanku.Text = "Nazwa banku:";
             // 
@@ -298,7 +295,6 @@ namespace Allemex.Faktury
             this.PoleNazwaBanku.Location = new System.Drawing.Point(142, 36);
             this.PoleNazwaBanku.Name = "PoleNazwaBanku";
             this.PoleNazwaBanku.Size = new System.Drawing.Size(310, 20);
-            this.PoleNazwaBanku.StyleController = this.layoutControl1;
             this.PoleNazwaBanku.TabIndex = 7;
             // 
             // EtykietaNumerRachunku
@@ -306,7 +302,6 @@ namespace Allemex.Faktury
             this.EtykietaNumerRachunku.Location = new System.Drawing.Point(12, 60);
             this.EtykietaNumerRachunku.Name = "EtykietaNumerRachunku";
             this.EtykietaNumerRachunku.Size = new System.Drawing.Size(126, 20);
-            this.EtykietaNumerRachunku.StyleController = this.layoutControl1;
             this.EtykietaNumerRachunku.TabIndex = 8;
             this.EtykietaNumerRachunku.Text = "Numer rachunku:";
             // 
@@ -315,7 +310,6 @@ namespace Allemex.Faktury
             this.PoleNumerRachunku.Location = new System.Drawing.Point(142, 60);
             this.PoleNumerRachunku.Name = "PoleNumerRachunku";
             this.PoleNumerRachunku.Size = new System.Drawing.Size(310, 20);
-            this.PoleNumerRachunku.StyleController = this.layoutControl1;
             this.PoleNumerRachunku.TabIndex = 9;
             // 
             // EtykietaNumerRozliczeniowy
@@ -323,7 +317,6 @@ namespace Allemex.Faktury
             this.EtykietaNumerRozliczeniowy.Location = new System.Drawing.Point(12, 84);
             this.EtykietaNumerRozliczeniowy.Name = "EtykietaNumerRozliczeniowy";
             this.EtykietaNumerRozliczeniowy.Size = new System.Drawing.Size(126, 20);
-            this.EtykietaNumerRozliczeniowy.StyleController = this.layoutControl1;
             this.EtykietaNumerRozliczeniowy.TabIndex = 10;
             this.EtykietaNumerRozliczeniowy.Text = "Numer rozliczeniowy:";
             // 
@@ -332,7 +325,6 @@ namespace Allemex.Faktury
             this.PoleNumerRozliczeniowy.Location = new System.Drawing.Point(142, 84);
             this.PoleNumerRozliczeniowy.Name = "PoleNumerRozliczeniowy";
             this.PoleNumerRozliczeniowy.Size = new System.Drawing.Size(310, 20);
-            this.PoleNumerRozliczeniowy.StyleController = this.layoutControl1;
             this.PoleNumerRozliczeniowy.TabIndex = 11;
             // 
             // EtykietaSWIFT
@@ -340,7 +332,6 @@ namespace Allemex.Faktury
             this.EtykietaSWIFT.Location = new System.Drawing.Point(12, 108);
             this.EtykietaSWIFT.Name = "EtykietaSWIFT";
             this.EtykietaSWIFT.Size = new System.Drawing.Size(126, 20);
-            this.EtykietaSWIFT.StyleController = this.layoutControl1;
             this.EtykietaSWIFT.TabIndex = 12;
             this.EtykietaSWIFT.Text = "SWIFT:";
             // 
@@ -349,7 +340,6 @@ namespace Allemex.Faktury
             this.PoleSWIFT.Location = new System.Drawing.Point(142, 108);
             this.PoleSWIFT.Name = "PoleSWIFT";
             this.PoleSWIFT.Size = new System.Drawing.Size(310, 20);
-            this.PoleSWIFT.StyleController = this.layoutControl1;
             this.PoleSWIFT.TabIndex = 13;
             // 
             // EtykietaUlica
@@ -357,7 +347,6 @@ namespace Allemex.Faktury
             this.EtykietaUlica.Location = new System.Drawing.Point(12, 132);
             this.EtykietaUlica.Name = "EtykietaUlica";
             this.EtykietaUlica.Size = new System.Drawing.Size(126, 20);
-            this.EtykietaUlica.StyleController = this.layoutControl1;
             this.EtykietaUlica.TabIndex = 14;
             this.EtykietaUlica.Text = "Ulica:";
             // 
@@ -366,7 +355,6 @@ namespace Allemex.Faktury
             this.PoleUlica.Location = new System.Drawing.Point(142, 132);
             this.PoleUlica.Name = "PoleUlica";
             this.PoleUlica.Size = new System.Drawing.Size(310, 20);
-            this.PoleUlica.StyleController = this.layoutControl1;
             this.PoleUlica.TabIndex = 15;
             // 
             // EtykietaNumerDomu
@@ -374,7 +362,6 @@ namespace Allemex.Faktury
             this.EtykietaNumerDomu.Location = new System.Drawing.Point(12, 156);
             this.EtykietaNumerDomu.Name = "EtykietaNumerDomu";
             this.EtykietaNumerDomu.Size = new System.Drawing.Size(126, 20);
-            this.EtykietaNumerDomu.StyleController = this.layoutControl1;
             this.EtykietaNumerDomu.TabIndex = 16;
             this.EtykietaNumerDomu.Text = "Numer domu:";
             // 
@@ -383,7 +370,6 @@ namespace Allemex.Faktury
             this.PoleNumerDomu.Location = new System.Drawing.Point(142, 156);
             this.PoleNumerDomu.Name = "PoleNumerDomu";
             this.PoleNumerDomu.Size = new System.Drawing.Size(310, 20);
-            this.PoleNumerDomu.StyleController = this.layoutControl1;
             this.PoleNumerDomu.TabIndex = 17;
             // 
             // EtykietaNumerLokalu
@@ -391,7 +377,6 @@ namespace Allemex.Faktury
             this.EtykietaNumerLokalu.Location = new System.Drawing.Point(12, 180);
             this.EtykietaNumerLokalu.Name = "EtykietaNumerLokalu";
             this.EtykietaNumerLokalu.Size = new System.Drawing.Size(126, 20);
-            this.EtykietaNumerLokalu.StyleController = this.layoutControl1;
             this.EtykietaNumerLokalu.TabIndex = 18;
             this.EtykietaNumerLokalu.Text = "Numer lokalu:";
             // 
@@ -400,7 +385,6 @@ namespace Allemex.Faktury
             this.PoleNumerLokalu.Location = new System.Drawing.Point(142, 180);
             this.PoleNumerLokalu.Name = "PoleNumerLokalu";
             this.PoleNumerLokalu.Size = new System.Drawing.Size(310, 20);
-            this.PoleNumerLokalu.StyleController = this.layoutControl1;
             this.PoleNumerLokalu.TabIndex = 19;
             // 
             // EtykietaMiasto
@@ -408,7 +392,6 @@ namespace Allemex.Faktury
             this.EtykietaMiasto.Location = new System.Drawing.Point(12, 204);
             this.EtykietaMiasto.Name = "EtykietaMiasto";
             this.EtykietaMiasto.Size = new System.Drawing.Size(126, 20);
-            this.EtykietaMiasto.StyleController = this.layoutControl1;
             this.EtykietaMiasto.TabIndex = 20;
             this.EtykietaMiasto.Text = "Miasto:";
             // 
@@ -417,7 +400,6 @@ namespace Allemex.Faktury
             this.PoleMiasto.Location = new System.Drawing.Point(142, 204);
             this.PoleMiasto.Name = "PoleMiasto";
             this.PoleMiasto.Size = new System.Drawing.Size(310, 20);
-            this.PoleMiasto.StyleController = this.layoutControl1;
             this.PoleMiasto.TabIndex = 21;
             // 
             // EtykietaKodPocztowy
@@ -425,7 +407,6 @@ namespace Allemex.Faktury
             this.EtykietaKodPocztowy.Location = new System.Drawing.Point(12, 228);
             this.EtykietaKodPocztowy.Name = "EtykietaKodPocztowy";
             this.EtykietaKodPocztowy.Size = new System.Drawing.Size(126, 20);
-            this.EtykietaKodPocztowy.StyleController = this.layoutControl1;
             this.EtykietaKodPocztowy.TabIndex = 22;
             this.EtykietaKodPocztowy.Text = "Kod pocztowy:";
             // 
@@ -434,7 +415,6 @@ namespace Allemex.Faktury
             this.PoleKodPocztowy.Location = new System.Drawing.Point(142, 228);
             this.PoleKodPocztowy.Name = "PoleKodPocztowy";
             this.PoleKodPocztowy.Size = new System.Drawing.Size(310, 20);
-            this.PoleKodPocztowy.StyleController = this.layoutControl1;
             this.PoleKodPocztowy.TabIndex = 23;
             // 
             // layoutControlGroup1
