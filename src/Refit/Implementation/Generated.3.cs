@@ -7,7 +7,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Net.Http;
 #pragma warning disable
 namespace Refit.Implementation {
-    internal static partial class Generated
+    internal static partial class GeneratedAllemex
     {
     /// <inheritdoc />
     [DebuggerNonUserCode]
@@ -30,23 +30,34 @@ namespace Refit.Implementation {
         /// </summary>
         readonly IRequestBuilder requestBuilder;
         /// <inheritdoc />
-        public global::System.Net.Http.HttpClient Client { [MethodImpl(MethodImplOptions.NoInlining)] get => default; }
+        public global::System.Net.Http.HttpClient Client { [MethodImpl(MethodImplOptions.NoInlining)] get => client; }
         
     /// <inheritdoc />
     [MethodImpl(MethodImplOptions.NoInlining)]
     public AllemexDodatkiGUSiGUSAPI(HttpClient client, IRequestBuilder requestBuilder)
     {
+        this.client = client;
+        this.requestBuilder = requestBuilder;
     }
 
 
         /// <inheritdoc />
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public global::System.Threading.Tasks.Task<ApiResponse<System.String>> PobierzDaneGUS(string NIP)
-            => default;
+        public async global::System.Threading.Tasks.Task<ApiResponse<System.String>> PobierzDaneGUS(string NIP)
+        {
+            var ______arguments = new object[] { NIP };
+            var ______func = requestBuilder.BuildRestResultFuncForMethod("PobierzDaneGUS", new global::System.Type[] { typeof(string) } );
+            return await ((global::System.Threading.Tasks.Task<ApiResponse<System.String>>)______func(this.Client, ______arguments)).ConfigureAwait(false);
+        }
 
         /// <inheritdoc />
         [MethodImpl(MethodImplOptions.NoInlining)]
-        global::System.Threading.Tasks.Task<ApiResponse<System.String>> global::Allemex.Dodatki.GUS.iGUSAPI.PobierzDaneGUS(global::System.String NIP) => default;
+        async global::System.Threading.Tasks.Task<ApiResponse<System.String>> global::Allemex.Dodatki.GUS.iGUSAPI.PobierzDaneGUS(global::System.String NIP)
+        {
+            var ______arguments = new object[] { NIP };
+            var ______func = requestBuilder.BuildRestResultFuncForMethod("PobierzDaneGUS", new global::System.Type[] { typeof(global::System.String) } );
+            return await ((global::System.Threading.Tasks.Task<ApiResponse<System.String>>)______func(this.Client, ______arguments)).ConfigureAwait(false);
+        }
 
         
     }

@@ -7,7 +7,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Net.Http;
 #pragma warning disable
 namespace Refit.Implementation {
-    internal static partial class Generated
+    internal static partial class GeneratedAllemex
     {
     /// <inheritdoc />
     [DebuggerNonUserCode]
@@ -32,59 +32,106 @@ namespace Refit.Implementation {
         /// </summary>
         readonly IRequestBuilder requestBuilder;
         /// <inheritdoc />
-        public global::System.Net.Http.HttpClient Client { [MethodImpl(MethodImplOptions.NoInlining)] get => default; }
+        public global::System.Net.Http.HttpClient Client { [MethodImpl(MethodImplOptions.NoInlining)] get => client; }
         
     /// <inheritdoc />
     [MethodImpl(MethodImplOptions.NoInlining)]
     public AllemexDodatkiJIRAIJIRA(HttpClient client, IRequestBuilder requestBuilder)
     {
+        this.client = client;
+        this.requestBuilder = requestBuilder;
     }
 
 
         /// <inheritdoc />
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Odpowiedz_ViewModel>> WyslijZgloszenie(global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_ViewModel vModel)
-            => default;
+        public async global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Odpowiedz_ViewModel>> WyslijZgloszenie(global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_ViewModel vModel)
+        {
+            var ______arguments = new object[] { vModel };
+            var ______func = requestBuilder.BuildRestResultFuncForMethod("WyslijZgloszenie", new global::System.Type[] { typeof(global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_ViewModel) } );
+            return await ((global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Odpowiedz_ViewModel>>)______func(this.Client, ______arguments)).ConfigureAwait(false);
+        }
 
         /// <inheritdoc />
         [MethodImpl(MethodImplOptions.NoInlining)]
-        global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Odpowiedz_ViewModel>> global::Allemex.Dodatki.JIRA.IJIRA.WyslijZgloszenie(global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_ViewModel vModel) => default;
+        async global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Odpowiedz_ViewModel>> global::Allemex.Dodatki.JIRA.IJIRA.WyslijZgloszenie(global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_ViewModel vModel)
+        {
+            var ______arguments = new object[] { vModel };
+            var ______func = requestBuilder.BuildRestResultFuncForMethod("WyslijZgloszenie", new global::System.Type[] { typeof(global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_ViewModel) } );
+            return await ((global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Odpowiedz_ViewModel>>)______func(this.Client, ______arguments)).ConfigureAwait(false);
+        }
 
         /// <inheritdoc />
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Odpowiedz_ViewModel>> PobierzZgloszenie(string Numer)
-            => default;
+        public async global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Odpowiedz_ViewModel>> PobierzZgloszenie(string Numer)
+        {
+            var ______arguments = new object[] { Numer };
+            var ______func = requestBuilder.BuildRestResultFuncForMethod("PobierzZgloszenie", new global::System.Type[] { typeof(string) } );
+            return await ((global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Odpowiedz_ViewModel>>)______func(this.Client, ______arguments)).ConfigureAwait(false);
+        }
 
         /// <inheritdoc />
         [MethodImpl(MethodImplOptions.NoInlining)]
-        global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Odpowiedz_ViewModel>> global::Allemex.Dodatki.JIRA.IJIRA.PobierzZgloszenie(global::System.String Numer) => default;
+        async global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Odpowiedz_ViewModel>> global::Allemex.Dodatki.JIRA.IJIRA.PobierzZgloszenie(global::System.String Numer)
+        {
+            var ______arguments = new object[] { Numer };
+            var ______func = requestBuilder.BuildRestResultFuncForMethod("PobierzZgloszenie", new global::System.Type[] { typeof(global::System.String) } );
+            return await ((global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Odpowiedz_ViewModel>>)______func(this.Client, ______arguments)).ConfigureAwait(false);
+        }
 
         /// <inheritdoc />
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Konta_ViewModel>> SzukajKlienta(string serviceDeskId, string query, string Eksperymentalna)
-            => default;
+        public async global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Konta_ViewModel>> SzukajKlienta(string serviceDeskId, string query, string Eksperymentalna)
+        {
+            var ______arguments = new object[] { serviceDeskId, query, Eksperymentalna };
+            var ______func = requestBuilder.BuildRestResultFuncForMethod("SzukajKlienta", new global::System.Type[] { typeof(string), typeof(string), typeof(string) } );
+            return await ((global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Konta_ViewModel>>)______func(this.Client, ______arguments)).ConfigureAwait(false);
+        }
 
         /// <inheritdoc />
         [MethodImpl(MethodImplOptions.NoInlining)]
-        global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Konta_ViewModel>> global::Allemex.Dodatki.JIRA.IJIRA.SzukajKlienta(global::System.String serviceDeskId, global::System.String query, global::System.String Eksperymentalna) => default;
+        async global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Konta_ViewModel>> global::Allemex.Dodatki.JIRA.IJIRA.SzukajKlienta(global::System.String serviceDeskId, global::System.String query, global::System.String Eksperymentalna)
+        {
+            var ______arguments = new object[] { serviceDeskId, query, Eksperymentalna };
+            var ______func = requestBuilder.BuildRestResultFuncForMethod("SzukajKlienta", new global::System.Type[] { typeof(global::System.String), typeof(global::System.String), typeof(global::System.String) } );
+            return await ((global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Konta_ViewModel>>)______func(this.Client, ______arguments)).ConfigureAwait(false);
+        }
 
         /// <inheritdoc />
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Konto_ViewModel>> DodajKlienta(global::Allemex.Dodatki.JIRA.JIRA_NoweKonto_ViewModel vModel)
-            => default;
+        public async global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Konto_ViewModel>> DodajKlienta(global::Allemex.Dodatki.JIRA.JIRA_NoweKonto_ViewModel vModel)
+        {
+            var ______arguments = new object[] { vModel };
+            var ______func = requestBuilder.BuildRestResultFuncForMethod("DodajKlienta", new global::System.Type[] { typeof(global::Allemex.Dodatki.JIRA.JIRA_NoweKonto_ViewModel) } );
+            return await ((global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Konto_ViewModel>>)______func(this.Client, ______arguments)).ConfigureAwait(false);
+        }
 
         /// <inheritdoc />
         [MethodImpl(MethodImplOptions.NoInlining)]
-        global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Konto_ViewModel>> global::Allemex.Dodatki.JIRA.IJIRA.DodajKlienta(global::Allemex.Dodatki.JIRA.JIRA_NoweKonto_ViewModel vModel) => default;
+        async global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Konto_ViewModel>> global::Allemex.Dodatki.JIRA.IJIRA.DodajKlienta(global::Allemex.Dodatki.JIRA.JIRA_NoweKonto_ViewModel vModel)
+        {
+            var ______arguments = new object[] { vModel };
+            var ______func = requestBuilder.BuildRestResultFuncForMethod("DodajKlienta", new global::System.Type[] { typeof(global::Allemex.Dodatki.JIRA.JIRA_NoweKonto_ViewModel) } );
+            return await ((global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_Konto_ViewModel>>)______func(this.Client, ______arguments)).ConfigureAwait(false);
+        }
 
         /// <inheritdoc />
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public global::System.Threading.Tasks.Task<ApiResponse<System.String>> DodajZalacznik(string Numer, global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Zalacznik_ViewModel vModel)
-            => default;
+        public async global::System.Threading.Tasks.Task<ApiResponse<System.String>> DodajZalacznik(string Numer, global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Zalacznik_ViewModel vModel)
+        {
+            var ______arguments = new object[] { Numer, vModel };
+            var ______func = requestBuilder.BuildRestResultFuncForMethod("DodajZalacznik", new global::System.Type[] { typeof(string), typeof(global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Zalacznik_ViewModel) } );
+            return await ((global::System.Threading.Tasks.Task<ApiResponse<System.String>>)______func(this.Client, ______arguments)).ConfigureAwait(false);
+        }
 
         /// <inheritdoc />
         [MethodImpl(MethodImplOptions.NoInlining)]
-        global::System.Threading.Tasks.Task<ApiResponse<System.String>> global::Allemex.Dodatki.JIRA.IJIRA.DodajZalacznik(global::System.String Numer, global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Zalacznik_ViewModel vModel) => default;
+        async global::System.Threading.Tasks.Task<ApiResponse<System.String>> global::Allemex.Dodatki.JIRA.IJIRA.DodajZalacznik(global::System.String Numer, global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Zalacznik_ViewModel vModel)
+        {
+            var ______arguments = new object[] { Numer, vModel };
+            var ______func = requestBuilder.BuildRestResultFuncForMethod("DodajZalacznik", new global::System.Type[] { typeof(global::System.String), typeof(global::Allemex.Dodatki.JIRA.JIRA_Zgloszenie_Zalacznik_ViewModel) } );
+            return await ((global::System.Threading.Tasks.Task<ApiResponse<System.String>>)______func(this.Client, ______arguments)).ConfigureAwait(false);
+        }
 
         
     }
@@ -111,23 +158,34 @@ namespace Refit.Implementation {
         /// </summary>
         readonly IRequestBuilder requestBuilder;
         /// <inheritdoc />
-        public global::System.Net.Http.HttpClient Client { [MethodImpl(MethodImplOptions.NoInlining)] get => default; }
+        public global::System.Net.Http.HttpClient Client { [MethodImpl(MethodImplOptions.NoInlining)] get => client; }
         
     /// <inheritdoc />
     [MethodImpl(MethodImplOptions.NoInlining)]
     public AllemexDodatkiJIRAIJIRA_Pliki(HttpClient client, IRequestBuilder requestBuilder)
     {
+        this.client = client;
+        this.requestBuilder = requestBuilder;
     }
 
 
         /// <inheritdoc />
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_PlikiTymczasowe_ViewModel>> DodajPlikiTymczasowe(string serviceDeskId, StreamPart file)
-            => default;
+        public async global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_PlikiTymczasowe_ViewModel>> DodajPlikiTymczasowe(string serviceDeskId, StreamPart file)
+        {
+            var ______arguments = new object[] { serviceDeskId, file };
+            var ______func = requestBuilder.BuildRestResultFuncForMethod("DodajPlikiTymczasowe", new global::System.Type[] { typeof(string), typeof(StreamPart) } );
+            return await ((global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_PlikiTymczasowe_ViewModel>>)______func(this.Client, ______arguments)).ConfigureAwait(false);
+        }
 
         /// <inheritdoc />
         [MethodImpl(MethodImplOptions.NoInlining)]
-        global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_PlikiTymczasowe_ViewModel>> global::Allemex.Dodatki.JIRA.IJIRA_Pliki.DodajPlikiTymczasowe(global::System.String serviceDeskId, global::Refit.StreamPart file) => default;
+        async global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_PlikiTymczasowe_ViewModel>> global::Allemex.Dodatki.JIRA.IJIRA_Pliki.DodajPlikiTymczasowe(global::System.String serviceDeskId, global::Refit.StreamPart file)
+        {
+            var ______arguments = new object[] { serviceDeskId, file };
+            var ______func = requestBuilder.BuildRestResultFuncForMethod("DodajPlikiTymczasowe", new global::System.Type[] { typeof(global::System.String), typeof(global::Refit.StreamPart) } );
+            return await ((global::System.Threading.Tasks.Task<ApiResponse<global::Allemex.Dodatki.JIRA.JIRA_PlikiTymczasowe_ViewModel>>)______func(this.Client, ______arguments)).ConfigureAwait(false);
+        }
 
         
     }

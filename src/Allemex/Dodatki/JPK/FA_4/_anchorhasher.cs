@@ -27,22 +27,22 @@ namespace Allemex.Dodatki.JPK.FA_4
         {
         }
         [XmlElement(DataType = "token")]
-        public string Wojewodztwo { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(string); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string Wojewodztwo { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.wojewodztwoField; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.wojewodztwoField = value; } }
         [XmlElement(DataType = "token")]
-        public string Powiat { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(string); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string Powiat { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.powiatField; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.powiatField = value; } }
         [XmlElement(DataType = "token")]
-        public string Gmina { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(string); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string Gmina { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.gminaField; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.gminaField = value; } }
         [XmlElement(DataType = "token")]
-        public string Ulica { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(string); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string Ulica { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.ulicaField; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.ulicaField = value; } }
         [XmlElement(DataType = "token")]
-        public string NrDomu { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(string); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string NrDomu { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.nrDomuField; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.nrDomuField = value; } }
         [XmlElement(DataType = "token")]
-        public string NrLokalu { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(string); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string NrLokalu { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.nrLokaluField; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.nrLokaluField = value; } }
         [XmlElement(DataType = "token")]
-        public string Miejscowosc { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(string); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string Miejscowosc { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.miejscowoscField; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.miejscowoscField = value; } }
         [XmlElement(DataType = "token")]
-        public string KodPocztowy { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(string); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public TKodKraju KodKraju { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(TKodKraju); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string KodPocztowy { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.kodPocztowyField; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.kodPocztowyField = value; } }
+        public TKodKraju KodKraju { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.kodKrajuField; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.kodKrajuField = value; } }
     }
 }
 namespace Allemex.Dodatki.JPK.FA_4
@@ -57,8 +57,8 @@ namespace Allemex.Dodatki.JPK.FA_4
         private object itemField;
         [System.Xml.Serialization.XmlElement("AdresPodmiotu2", typeof(TAdresZagraniczny))]
         [System.Xml.Serialization.XmlElement("AdresPodmiotu", typeof(TAdresPolski1))]
-        public object Item { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(object); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public TIdentyfikatorOsobyNiefizycznej1 IdentyfikatorPodmiotu { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(TIdentyfikatorOsobyNiefizycznej1); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public object Item { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.itemField; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.itemField = value; } }
+        public TIdentyfikatorOsobyNiefizycznej1 IdentyfikatorPodmiotu { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.identyfikatorPodmiotuField; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.identyfikatorPodmiotuField = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public JPKPodmiot1()
         {
@@ -80,15 +80,91 @@ namespace Allemex.Dodatki.JPK.FA_4
         [System.Xml.Serialization.XmlElement("IMPLVATID", typeof(string), DataType = "NMTOKEN")]
         [System.Xml.Serialization.XmlElement("EUPLVATID", typeof(string), DataType = "NMTOKEN")]
         [System.Xml.Serialization.XmlChoiceIdentifier("ItemElementName")]
-        public string Item { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(string); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string Item { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.itemField; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.itemField = value; } }
         [XmlIgnore]
-        public ItemChoiceType ItemElementName { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(ItemChoiceType); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public ItemChoiceType ItemElementName { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.itemElementNameField; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.itemElementNameField = value; } }
         [XmlElement(DataType = "token")]
-        public string PelnaNazwa { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(string); } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string PelnaNazwa { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.pelnaNazwaField; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.pelnaNazwaField = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public TIdentyfikatorOsobyNiefizycznej1()
         {
         }
+    }
+}
+namespace Allemex.Dodatki.JPK.FA_4
+{
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [Serializable]
+    public enum TKodKraju {
+        PL,
+        AT,
+        BE,
+        BG,
+        CY,
+        CZ,
+        DE,
+        DK,
+        EE,
+        ES,
+        FI,
+        FR,
+        GB,
+        GR,
+        HR,
+        HU,
+        IE,
+        IT,
+        LT,
+        LU,
+        LV,
+        MT,
+        NL,
+        NO,
+        PT,
+        RO,
+        SE,
+        SI,
+        SK,
+        UA,
+        US,
+    }
+}
+namespace Allemex.Dodatki.JPK.FA_4
+{
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [Serializable]
+    [XmlType(Namespace = "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2018/08/24/eD/DefinicjeTypy/")]
+    public class TAdresZagraniczny {
+        private TKodKraju kodKrajuField;
+        private string kodPocztowyField;
+        private string miejscowoscField;
+        private string ulicaField;
+        private string nrDomuField;
+        private string nrLokaluField;
+        public TKodKraju KodKraju { get { return this.kodKrajuField; } set { this.kodKrajuField = value; } }
+        [XmlElement(DataType = "token")]
+        public string KodPocztowy { get { return this.kodPocztowyField; } set { this.kodPocztowyField = value; } }
+        [XmlElement(DataType = "token")]
+        public string Miejscowosc { get { return this.miejscowoscField; } set { this.miejscowoscField = value; } }
+        [XmlElement(DataType = "token")]
+        public string Ulica { get { return this.ulicaField; } set { this.ulicaField = value; } }
+        [XmlElement(DataType = "token")]
+        public string NrDomu { get { return this.nrDomuField; } set { this.nrDomuField = value; } }
+        [XmlElement(DataType = "token")]
+        public string NrLokalu { get { return this.nrLokaluField; } set { this.nrLokaluField = value; } }
+    }
+}
+namespace Allemex.Dodatki.JPK.FA_4
+{
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [Serializable]
+    [XmlType(Namespace = "http://jpk.mf.gov.pl/wzor/2022/02/17/02171/", IncludeInSchema = false)]
+    public enum ItemChoiceType {
+        NIP,
+        IMPLVATID,
+        EUPLVATID,
     }
 }
 #pragma warning restore
