@@ -1,4 +1,3 @@
-using Allemex.API.Data;
 using Allemex.Kontrahenci;
 
 namespace dorlaFen.ViewModel

@@ -1,6 +1,4 @@
-using Allemex.API.Data;
 using Allemex.Kontrahenci;
-using DevExpress.XtraRichEdit.Model;
 using System.Collections.Generic;
 
 namespace dorlaFen.ViewModel

@@ -2,7 +2,6 @@ using DevExpress.Xpo;
 using Allemex.Handlowo.Model;
 using System;
 using System.Linq;
-using Allemex.Utils;
 using System.Data;
 using DevExpress.Data.Filtering;
 using Allemex.Kontrahenci;
