@@ -76,15 +76,11 @@ namespace Allemex.Tests
             Application.DoEvents();
 
             Form podglad = Application.OpenForms.Cast<Form>().Last(f => f.Visible);
-            string tekst = Teksty(podglad);
-            Assert.Contains("PP/2/2024", tekst);
-            Assert.DoesNotContain("PP/1/2024", tekst);
+            var komorki = podglad.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>()
+                .SelectMany(w => w.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)).ToList();
+            Assert.Contains("PP/2/2024", komorki);
+            Assert.DoesNotContain("PP/1/2024", komorki);
             podglad.Close();
-        }
-
-        static string Teksty(Control c)
-        {
-            return c.Text + "\n" + string.Join("\n", c.Controls.Cast<Control>().Select(Teksty));
         }
     }
 }
