@@ -9,8 +9,6 @@ using System;
 
 
 using System.Resources;
-using DevExpress.Drawing;
-using DevExpress.Portable;
 
 
 
