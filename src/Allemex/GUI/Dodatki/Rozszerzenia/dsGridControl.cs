@@ -70,16 +70,15 @@ namespace Allemex.GUI.Dodatki.Rozszerzenia
                         String wartoscS;
                         String wartoscNS;
 
-                        // An empty first value is replaced by a low sentinel and an empty second
-                        // value by a high one, so blanks sort by which side of the comparison they
-                        // fall on.
+                        // An empty value on either side is replaced by the same low sentinel, so
+                        // blanks sort first.
                         if (args.Value1.ToString().Length == 0)
                             wartoscS = "000000.01.01/0.";
                         else
                             wartoscS = args.Value1.ToString();
 
                         if (args.Value2.ToString().Length == 0)
-                            wartoscNS = "999999.99.99/9.";
+                            wartoscNS = "000000.01.01/0.";
                         else
                             wartoscNS = args.Value2.ToString();
 
