@@ -35,18 +35,29 @@ namespace Allemex.Tests
         /// Runs akcja on the first visible form of type T as soon as it is open (e.g. a modal dialog
         /// that the code under test shows), from the WinForms message loop.
         /// </summary>
-        public static void GdyOtwarte<T>(Action<T> akcja) where T : Form
+        public static void GdyOtwarte<T>(Action<T> akcja, Func<T, bool> warunek = null) where T : Form
         {
             var zegar = new Timer { Interval = 50 };
             zegar.Tick += (s, e) =>
             {
-                T okno = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T okno = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (warunek == null || warunek(f)));
                 if (okno == null) return;
                 zegar.Stop();
                 zegar.Dispose();
                 akcja(okno);
             };
             zegar.Start();
+        }
+
+        /// <summary>Answers the next "Save As" dialog with the given file, or cancels it when plik is null.</summary>
+        public static void ZapiszJako(string plik)
+        {
+            GdyOtwarte<Form>(okno =>
+            {
+                if (plik != null)
+                    okno.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = plik;
+                okno.Controls.OfType<Button>().First(b => b.Text == (plik != null ? "Save" : "Cancel")).PerformClick();
+            }, okno => okno.Text == "Save As");
         }
     }
 }
