@@ -44,9 +44,17 @@ namespace Allemex.Tests
             return lista;
         }
 
+        // A new, empty working folder, so that the file dialog lists it quickly.
+        static string Katalog()
+        {
+            string katalog = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "eksport-" + Guid.NewGuid().ToString("N"))).FullName;
+            Directory.SetCurrentDirectory(katalog);
+            return katalog;
+        }
+
         static string Zapisz(string rozszerzenie, Action eksport)
         {
-            string plik = Path.Combine(Path.GetTempPath(), "eksport-" + Guid.NewGuid().ToString("N") + rozszerzenie);
+            string plik = Path.Combine(Katalog(), "lista" + rozszerzenie);
             Okna.ZapiszJako(plik);
             eksport();
             return plik;
@@ -85,11 +93,10 @@ namespace Allemex.Tests
             using (var okno = new XtraForm())
             {
                 GridControl lista = Lista(okno);
-                string katalog = Directory.GetCurrentDirectory();
-                int przed = Directory.GetFiles(katalog).Length;
+                string katalog = Katalog();
                 Okna.ZapiszJako(null);
                 Eksport.Eksportuj_CSV(lista);
-                Assert.Equal(przed, Directory.GetFiles(katalog).Length);
+                Assert.Empty(Directory.GetFiles(katalog));
             }
         }
 

@@ -49,15 +49,30 @@ namespace Allemex.Tests
             zegar.Start();
         }
 
-        /// <summary>Answers the next "Save As" dialog with the given file, or cancels it when plik is null.</summary>
+        /// <summary>
+        /// Answers the next "Save As" dialog with the given file, or cancels it when plik is null. It waits
+        /// until the dialog has listed its folder: Mono's dialog lists it on a thread that fails if the
+        /// dialog is already closed.
+        /// </summary>
         public static void ZapiszJako(string plik)
         {
-            GdyOtwarte<Form>(okno =>
+            int stabilne = 0, poprzednio = -1;
+            var zegar = new Timer { Interval = 50 };
+            zegar.Tick += (s, e) =>
             {
+                Form okno = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Save As");
+                ListView pliki = okno?.Controls.OfType<ListView>().FirstOrDefault();
+                if (pliki == null) return;
+                stabilne = pliki.Items.Count == poprzednio ? stabilne + 1 : 0;
+                poprzednio = pliki.Items.Count;
+                if (stabilne < 10) return;
+                zegar.Stop();
+                zegar.Dispose();
                 if (plik != null)
                     okno.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = plik;
                 okno.Controls.OfType<Button>().First(b => b.Text == (plik != null ? "Save" : "Cancel")).PerformClick();
-            }, okno => okno.Text == "Save As");
+            };
+            zegar.Start();
         }
     }
 }
