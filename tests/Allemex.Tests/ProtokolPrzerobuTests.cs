@@ -30,7 +30,7 @@ namespace Allemex.Tests
             Zrodlowa(p, 500, "AL", 12);
             Zrodlowa(p, 200, "CU", 50);
             Zrodlowa(p, 100, "Pb", 10);
-            Zrodlowa(p, 100, "PB", 10);
+            Zrodlowa(p, 300, "PB", 40);
             Uzyskany(p, "CU", 120, 100);
             uow.CommitChanges();
 
