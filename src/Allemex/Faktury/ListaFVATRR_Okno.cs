@@ -100,7 +100,10 @@ namespace Allemex.Faktury
         /// </summary>
         private int ZnajdzWiersz(int id_dokumentu)
         {
-           return WidokListy.GetRowHandle(lista_obiektow.FindObjectKeyIndex(id_dokumentu));
+           for (int wiersz = 0; wiersz < WidokListy.RowCount; wiersz++)
+               if (((FakturaVATRR)WidokListy.GetRow(wiersz)).Id == id_dokumentu)
+                   return wiersz;
+           return DevExpress.XtraGrid.GridControl.InvalidRowHandle;
         }
 
         private void PrzyciskWystawDokument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -124,6 +127,8 @@ namespace Allemex.Faktury
 
         private void ListaFVATRR_Load(object sender, EventArgs e)
         {
+            // Invoices are made in the default session (FakturaVATRR has no session constructor).
+            lista_obiektow.Session = XpoDefault.Session;
             lista_obiektow.Reload();
         }
 
