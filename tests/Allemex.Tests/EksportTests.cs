@@ -44,17 +44,9 @@ namespace Allemex.Tests
             return lista;
         }
 
-        // A new, empty working folder, so that the file dialog lists it quickly.
-        static string Katalog()
-        {
-            string katalog = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "eksport-" + Guid.NewGuid().ToString("N"))).FullName;
-            Directory.SetCurrentDirectory(katalog);
-            return katalog;
-        }
-
         static string Zapisz(string rozszerzenie, Action eksport)
         {
-            string plik = Path.Combine(Katalog(), "lista" + rozszerzenie);
+            string plik = Path.Combine(Okna.PustyKatalog(), "lista" + rozszerzenie);
             Okna.ZapiszJako(plik);
             eksport();
             return plik;
@@ -93,7 +85,7 @@ namespace Allemex.Tests
             using (var okno = new XtraForm())
             {
                 GridControl lista = Lista(okno);
-                string katalog = Katalog();
+                string katalog = Okna.PustyKatalog();
                 Okna.ZapiszJako(null);
                 Eksport.Eksportuj_CSV(lista);
                 Assert.Empty(Directory.GetFiles(katalog));

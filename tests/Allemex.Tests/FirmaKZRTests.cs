@@ -15,21 +15,6 @@ namespace Allemex.Tests
 {
     public class FirmaKZRTests
     {
-        /// <summary>Answers the next file dialog (Mono's own dialog form) with the given file name.</summary>
-        static void ZapiszJako(string plik)
-        {
-            var zegar = new Timer { Interval = 50 };
-            zegar.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "DialogForm" && x.Visible);
-                if (f == null) return;
-                zegar.Stop();
-                f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = plik;
-                f.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-            };
-            zegar.Start();
-        }
-
         static T Pole<T>(object o, string nazwa) => (T)o.GetType().GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         static PropertyInfo[] PolaFirmy => typeof(xPieczatka).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
@@ -120,8 +105,8 @@ namespace Allemex.Tests
                 Assert.Equal(2, widok.RowCount);
                 Assert.Equal("K/90", widok.GetRowCellValue(1, "Numer"));
 
-                string csv = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
-                ZapiszJako(csv);
+                string csv = Path.Combine(Okna.PustyKatalog(), "deklaracje.csv");
+                Okna.ZapiszJako(csv);
                 var menu = Pole<DevExpress.XtraBars.BarSubItem>(okno, "MenuEksportuj");
                 ((DevExpress.XtraBars.BarButtonItem)menu.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().First(l => l.Item.Caption == "Eksportuj do CSV").Item).PerformClick();
                 string[] wiersze = File.ReadAllLines(csv);

@@ -49,6 +49,14 @@ namespace Allemex.Tests
             zegar.Start();
         }
 
+        /// <summary>A new, empty working folder, so that a file dialog lists it quickly.</summary>
+        public static string PustyKatalog()
+        {
+            string katalog = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "allemex-" + Guid.NewGuid().ToString("N"))).FullName;
+            Directory.SetCurrentDirectory(katalog);
+            return katalog;
+        }
+
         /// <summary>
         /// Answers the next "Save As" dialog with the given file, or cancels it when plik is null. It waits
         /// until the dialog has listed its folder: Mono's dialog lists it on a thread that fails if the
