@@ -69,23 +69,13 @@ namespace DevExpress.Xpo.Metadata
             }
         }
 
-        /// <summary>Stores a key value in the object: through the setter, or its backing field when the setter ignores it.</summary>
+        /// <summary>Stores a key value in the object through its setter.</summary>
         internal void SetKey(XPBaseObject o, object value)
         {
-            var kv = Konwersja.FromDb(value, Key.Type);
             bool loading = o.IsLoading;
             o.IsLoading = true;
-            try { Key.Property.SetValue(o, kv); }
+            try { Key.Property.SetValue(o, Konwersja.FromDb(value, Key.Type)); }
             finally { o.IsLoading = loading; }
-            if (Equals(Key.Property.GetValue(o), kv))
-                return;
-            string n = Key.Property.Name, lc = char.ToLowerInvariant(n[0]) + n.Substring(1);
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-                foreach (var name in new[] { "f" + n, "_" + lc, lc, "<" + n + ">k__BackingField" })
-                {
-                    var f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                    if (f != null && f.FieldType == Key.Type) { f.SetValue(o, kv); return; }
-                }
         }
 
         /// <summary>Value of a property path such as "Kontrahent.Id"; null when a step is null or missing.</summary>
