@@ -35,7 +35,6 @@ namespace DevExpress.XtraEditors
     public class LabelControl : Label
     {
         public LabelControl() { AutoSize = true; }
-        public object StyleController { get; set; }
     }
 
     public class GroupControl : GroupBox { }
@@ -57,7 +56,6 @@ namespace DevExpress.XtraEditors
     {
         readonly BladEdytora blad = new BladEdytora();
         public string ErrorText { get => blad.Tekst; set => blad.Ustaw(this, value); }
-        public object StyleController { get; set; }
         public object EditValue { get => Text; set => Text = Convert.ToString(value); }
         public event EventHandler EditValueChanged;
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); EditValueChanged?.Invoke(this, e); }

@@ -217,7 +217,6 @@ namespace DevExpress.XtraPrinting.Native
         // --- rows, cells, focus ---
 
         internal int LiczbaWierszy { get { Synchronizuj(); return kolejnosc.Count; } }
-        internal int UchwytWiersza(int indeksListy) { Synchronizuj(); return kolejnosc.IndexOf(indeksListy); }
         internal bool JestWiersz(int uchwyt) => uchwyt >= 0 && uchwyt < LiczbaWierszy;
         internal object Wiersz(int uchwyt) => JestWiersz(uchwyt) ? wiersze[kolejnosc[uchwyt]] : null;
         internal object WartoscWiersza(int uchwyt, string pole) => JestWiersz(uchwyt) ? Wartosc(Wiersz(uchwyt), pole) : null;

@@ -141,7 +141,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int DataRowCount => RowCount;
         public bool IsDataRow(int rowHandle) => Siatka?.JestWiersz(rowHandle) ?? false;
         public object GetRow(int rowHandle) => Siatka?.Wiersz(rowHandle);
-        public int GetRowHandle(int dataSourceIndex) => Siatka?.UchwytWiersza(dataSourceIndex) ?? -1;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetRowCellValue(int rowHandle, string fieldName) => Siatka?.WartoscWiersza(rowHandle, fieldName);
