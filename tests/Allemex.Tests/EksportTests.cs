@@ -62,6 +62,11 @@ namespace Allemex.Tests
                 Eksport.Eksportuj_UtworzMenu(menu, lista);
                 Func<int, Action> pozycja = i => () => menu.ItemLinks[i].Item.PerformClick();
 
+                int wierszePodgladu = -1;
+                Okna.GdyOtwarte<Form>(f => { wierszePodgladu = f.Controls.OfType<DataGridView>().First().RowCount; f.Close(); }, f => f.Text == "Podgląd wydruku");
+                pozycja(0)();
+                Assert.Equal(3, wierszePodgladu);
+
                 using (var xls = new HSSFWorkbook(File.OpenRead(Zapisz(".xls", pozycja(1)))))
                     Assert.Equal("Numer rachunku", xls.GetSheetAt(0).GetRow(0).GetCell(1).StringCellValue);
                 using (var xlsx = new XSSFWorkbook(Zapisz(".xlsx", pozycja(2))))
