@@ -22,7 +22,6 @@ namespace DevExpress.XtraBars
     }
 
     public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
 
     public class BarItemLink
     {
@@ -72,17 +71,9 @@ namespace DevExpress.XtraBars
     public class BarItem : Component
     {
         string caption;
-        bool enabled = true;
-        BarItemVisibility visibility;
         readonly List<ToolStripItem> widoki = new List<ToolStripItem>();
 
         public string Caption { get => caption; set { caption = value; foreach (var w in widoki) w.Text = value; } }
-        public bool Enabled { get => enabled; set { enabled = value; foreach (var w in widoki) w.Enabled = value; } }
-        public BarItemVisibility Visibility
-        {
-            get => visibility;
-            set { visibility = value; foreach (var w in widoki) w.Available = value != BarItemVisibility.Never; }
-        }
         public int Id { get; set; }
         public string Name { get; set; }
         public int ImageIndex { get; set; } = -1;
@@ -104,8 +95,6 @@ namespace DevExpress.XtraBars
         {
             t.Text = Caption;
             t.Name = Name;
-            t.Enabled = Enabled;
-            t.Available = Visibility != BarItemVisibility.Never;
             t.Click += (s, e) => Kliknij(link);
             widoki.Add(t);
             return t;
@@ -200,12 +189,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarOptions
-    {
-        public bool UseWholeRow { get; set; }
-        public bool DrawDragBorder { get; set; } = true;
-    }
-
     public class Bar
     {
         ToolStrip pasek;
@@ -221,7 +204,6 @@ namespace DevExpress.XtraBars
         public int DockCol { get; set; }
         public int DockRow { get; set; }
         public BarDockStyle DockStyle { get; set; } = BarDockStyle.Top;
-        public BarOptions OptionsBar { get; } = new BarOptions();
         public BarManager Manager { get; internal set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public Kolekcja<LinkPersistInfo> LinksPersistInfo { get; }
