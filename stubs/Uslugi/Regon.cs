@@ -15,12 +15,12 @@ namespace Allemex.Klasy
 
         public string NIP { get; set; }
 
-        /// <summary>Looks the tax number up; the answer has an empty name when the register does not know it.</summary>
+        /// <summary>Looks the tax number up; the answer has an empty name when the register does not know it (a number without digits never is known).</summary>
         public DaneRegon Command(string nip)
         {
             string szukany = Cyfry(nip);
             string wpis = File.ReadAllLines(PlikRejestru)
-                .FirstOrDefault(w => w.Contains(";") && Cyfry(w.Substring(0, w.IndexOf(';'))) == szukany);
+                .FirstOrDefault(w => szukany != "" && w.Contains(";") && Cyfry(w.Substring(0, w.IndexOf(';'))) == szukany);
             return new DaneRegon { nazwa = wpis == null ? "" : wpis.Substring(wpis.IndexOf(';') + 1).Trim() };
         }
 

@@ -101,10 +101,11 @@ namespace Allemex.Tests
         public void SprawdzNIP_ZnanyNieznanyIBrakRejestru()
         {
             string rejestr = Path.Combine(Path.GetTempPath(), "rejestr-" + Guid.NewGuid().ToString("N") + ".txt");
-            File.WriteAllText(rejestr, "1234563218;Firma Testowa Sp. z o.o.\n");
+            File.WriteAllText(rejestr, "NIP;nazwa\n1234563218;Firma Testowa Sp. z o.o.\n");
             Regon.PlikRejestru = rejestr;
             Assert.True(Eksport.SprawdzNIP("123-456-32-18"));
             Assert.False(Eksport.SprawdzNIP("5260250274"));
+            Assert.False(Eksport.SprawdzNIP(""));
 
             Regon.PlikRejestru = rejestr + ".brak";
             string ostrzezenie = null;

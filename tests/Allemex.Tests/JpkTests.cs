@@ -50,17 +50,18 @@ namespace Allemex.Tests
                 var p = new JPKPodmiot1
                 {
                     IdentyfikatorPodmiotu = new TIdentyfikatorOsobyNiefizycznej1 { Item = "DE123456789", ItemElementName = rodzaj, PelnaNazwa = "Recycling GmbH" },
-                    Item = new TAdresZagraniczny { KodKraju = TKodKraju.DE, Miejscowosc = "Berlin", Ulica = "Hauptstr.", NrDomu = "1" }
+                    Item = new TAdresZagraniczny { KodKraju = TKodKraju.CH, Miejscowosc = "Zürich", Ulica = "Bahnhofstr.", NrDomu = "1" }
                 };
                 var xml = Zapisz(p);
                 Assert.Contains($"<{element}>DE123456789</{element}>", xml);
                 Assert.DoesNotContain("<NIP>", xml);
                 Assert.Contains("<AdresPodmiotu2 ", xml);
-                Assert.Contains(">DE</KodKraju>", xml);
+                Assert.Contains(">CH</KodKraju>", xml);
 
                 var q = Odczytaj(xml);
                 Assert.Equal(rodzaj, q.IdentyfikatorPodmiotu.ItemElementName);
-                Assert.Equal("Berlin", Assert.IsType<TAdresZagraniczny>(q.Item).Miejscowosc);
+                var a = Assert.IsType<TAdresZagraniczny>(q.Item);
+                Assert.Equal((TKodKraju.CH, "Zürich"), (a.KodKraju, a.Miejscowosc));
             }
         }
     }

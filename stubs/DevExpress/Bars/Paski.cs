@@ -217,7 +217,7 @@ namespace DevExpress.XtraBars
                 : DockStyle == BarDockStyle.Left ? System.Windows.Forms.DockStyle.Left
                 : DockStyle == BarDockStyle.Right ? System.Windows.Forms.DockStyle.Right
                 : System.Windows.Forms.DockStyle.Top;
-            pasek = new ToolStrip { Name = BarName, Text = Text, Dock = strona };
+            pasek = new ToolStrip { Name = BarName, Text = Text, Dock = strona, ShowItemToolTips = false };
             ItemLinks.Wypelnij(pasek.Items, false);
 
             var dok = doki.FirstOrDefault(d => d.Dock == strona);
