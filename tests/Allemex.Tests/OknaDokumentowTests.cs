@@ -84,25 +84,6 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void GenerowanieFVATPokazujeKontrolkiIOddajeWartosci()
-        {
-            using (var okno = new GenerowanieFVATOkno_UWN())
-            {
-                var wynik = Pokaz(okno, o =>
-                {
-                    WszystkoWidoczne(o);
-                    o.cmbSeria.Text = "FV";
-                    o.cmbFormaPlatnosci.Text = "przelew";
-                    o.cmbKonto.Text = "PKO";
-                    o.cmbJednostka.Text = "szt.";
-                    Kontrolka<SimpleButton>(o, "PrzyciskOK").PerformClick();
-                });
-                Assert.Equal(DialogResult.OK, wynik);
-                Assert.Equal("szt.", okno.cmbJednostka.Text);
-            }
-        }
-
-        [Fact]
         public void OKSprawdzaPolaPoKoleiIZostawiaOknoOtwarte()
         {
             // Invoice dialog: series, payment form, account, unit; each empty one stops OK in turn.
@@ -111,6 +92,7 @@ namespace Allemex.Tests
                 var zapis = new List<string>();
                 var wynik = Pokaz(okno, o =>
                 {
+                    WszystkoWidoczne(o);
                     var pola = new[] { o.cmbSeria, o.cmbFormaPlatnosci, o.cmbKonto, o.cmbJednostka };
                     for (int i = 0; i < pola.Length; i++)
                     {
@@ -123,6 +105,7 @@ namespace Allemex.Tests
                 Assert.Equal(new[] { "Proszę wybrać serię dokumentów.", "Proszę wybrać formę płatności dokumentu.",
                     "Proszę wybrać konto bankowe.", "Proszę wybrać jednostkę." }, zapis);
                 Assert.Equal(DialogResult.OK, wynik);
+                Assert.Equal("x", okno.cmbJednostka.Text);
             }
             // Payment demands with no account at all: the account box is marked.
             Baza.Nowa();

@@ -21,13 +21,12 @@ namespace Allemex.Tests
 {
     public class RefitTests
     {
-        // Serwer na 127.0.0.1: zapisuje ostatnie zapytanie i odpowiada zadanym statusem i treścią.
+        // Serwer na 127.0.0.1: zapisuje ostatnie zapytanie i odpowiada zadaną treścią.
         sealed class Serwer : IDisposable
         {
             readonly HttpListener listener = new HttpListener();
             public readonly HttpClient Klient;
             public string Zapytanie, Token, Tresc, Odpowiedz = "";
-            public HttpStatusCode Status = HttpStatusCode.OK;
 
             public Serwer()
             {
@@ -51,7 +50,6 @@ namespace Allemex.Tests
                     Token = c.Request.Headers["Authorization"];
                     using (var r = new StreamReader(c.Request.InputStream)) Tresc = r.ReadToEnd();
                     var b = Encoding.UTF8.GetBytes(Odpowiedz);
-                    c.Response.StatusCode = (int)Status;
                     c.Response.ContentType = "application/json";
                     c.Response.OutputStream.Write(b, 0, b.Length);
                     c.Response.Close();
@@ -99,23 +97,6 @@ namespace Allemex.Tests
                     Assert.Contains(w.tresc, s.Tresc);
                     Assert.Equal(w.oczekiwany, wynik);
                 }
-        }
-
-        [Fact]
-        public async Task StatusBleduWracaWApiResponseAbezNiegoJakoWyjatek()
-        {
-            using (var s = new Serwer { Status = HttpStatusCode.NotFound, Odpowiedz = "{\"errorMessage\":\"brak\"}" })
-            {
-                var odp = await RestService.For<IJIRA>(s.Klient).PobierzZgloszenie("SD-9");
-                Assert.Equal("GET /rest/servicedeskapi/request/SD-9", s.Zapytanie);
-                Assert.False(odp.IsSuccessStatusCode);
-                Assert.Equal(HttpStatusCode.NotFound, odp.StatusCode);
-                Assert.Null(odp.Content);
-                Assert.Contains("brak", Assert.IsType<ApiException>(odp.Error).Content);
-
-                var wyjatek = await Assert.ThrowsAsync<ApiException>(() => RestService.For<iHistoriaWersji>(s.Klient).PobierzDaty("T", "u1"));
-                Assert.Equal(HttpStatusCode.NotFound, wyjatek.StatusCode);
-            }
         }
     }
 }

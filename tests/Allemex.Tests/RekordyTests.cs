@@ -1,12 +1,10 @@
 using System.Linq;
 using Allemex.Allegro.ViewModel;
 using Allemex.CRM;
-using Allemex.Dodatki.BDO.ViewModel;
 using Allemex.Kontrahenci;
 using Allemex.Odpady;
 using dorlaFen.ViewModel;
 using DevExpress.Xpo;
-using Newtonsoft.Json;
 using Xunit;
 
 namespace Allemex.Tests
@@ -62,22 +60,6 @@ namespace Allemex.Tests
             Assert.Equal(typeof(xKontrahent).GetProperties().Count(p => p.DeclaringType == typeof(xKontrahent)), tekstowe.Count + 2);
             foreach (var p in tekstowe)
                 Assert.Equal("w-" + p.Name, typeof(Kontrahent_ViewModel).GetProperty(p.Name).GetValue(vm));
-        }
-
-        [Fact]
-        public void OdpowiedzBDO_ZJson_WypelniaViewModel()
-        {
-            string json = "{\"wasteMassSum\": 12.5, \"kezsWasteManagementHandedOver\": {\"totalResultNumber\": 2, \"totalPagesNumber\": 1, \"items\": ["
-                + "{\"wasteCodeAndDescription\": \"16 02 14\", \"wasteMass\": 10.25, \"transferDate\": \"2024-03-01T00:00:00\"},"
-                + "{\"wasteCodeAndDescription\": \"16 02 16\", \"wasteMass\": 2.25}]}}";
-
-            var odp = JsonConvert.DeserializeObject<KEZSEiE_PrzekazaneOdpady_Odpowiedz_ViewModel>(json);
-
-            Assert.Equal(12.5m, odp.wasteMassSum);
-            Assert.Equal(2, odp.kezsWasteManagementHandedOver.totalResultNumber);
-            Assert.Equal(new[] { "16 02 14", "16 02 16" }, odp.kezsWasteManagementHandedOver.items.Select(i => i.wasteCodeAndDescription));
-            Assert.Equal(10.25m, odp.kezsWasteManagementHandedOver.items[0].wasteMass);
-            Assert.Equal(new System.DateTime(2024, 3, 1), odp.kezsWasteManagementHandedOver.items[0].transferDate);
         }
 
         [Fact]

@@ -67,7 +67,6 @@ namespace Allemex.Tests
                 DataGridView t = Tabela(widok.GridControl);
                 int wywolania = 0;
                 dsGridControl.WidokListy_DodajObsluge_DoubleClick(widok, (s, e) => wywolania++);
-                dsGridControl.WidokListy_WlaczSortowanieNiestandardowe(widok, new List<string> { "NumerRachunku" });
                 dsGridControl.WidokListy_FiltrowanieKolorem(widok.GridControl, widok, "NumerRachunku");
                 dsGridControl.WidokListy_KopiowanieKomorkiDoSchowka(widok);
                 dsGridControl.WidokListy_WlaczMultiSelect(widok);
@@ -76,14 +75,11 @@ namespace Allemex.Tests
                 DwuklikW(t, new Point(komorka.X + 5, komorka.Y + 5));
                 Assert.Equal(1, wywolania);
 
-                Wywolaj(t, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(1, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
-                Assert.Equal(new object[] { "", "11", "22" }, Kolumna(widok, "NumerRachunku"));
-
                 WidokListyRozszerzenia.Markery.Clear();
                 WidokListyRozszerzenia.Markery.AddLast(new WidokListyRozszerzenia.Marker { Wartosc = "11", Kolor = Color.Red });
-                widok.FocusedRowHandle = 1;
+                widok.FocusedRowHandle = 2;
                 widok.FocusedColumn = widok.Columns["NumerRachunku"];
-                var format = new DataGridViewCellFormattingEventArgs(1, 1, "11", typeof(string), new DataGridViewCellStyle());
+                var format = new DataGridViewCellFormattingEventArgs(1, 2, "11", typeof(string), new DataGridViewCellStyle());
                 Wywolaj(t, "OnCellFormatting", format);
                 Assert.Equal(Color.Red.ToArgb(), format.CellStyle.BackColor.ToArgb());
 

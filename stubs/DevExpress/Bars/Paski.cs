@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -16,9 +15,8 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; }
         public BarItem Item { get; }
-        public BarItemLink Link { get; }
     }
 
     public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
@@ -52,7 +50,7 @@ namespace DevExpress.XtraBars
             {
                 if (l.BeginGroup && cel.Count > 0)
                     cel.Add(new ToolStripSeparator());
-                cel.Add(l.Item.Utworz(l, wMenu));
+                cel.Add(l.Item.Utworz(wMenu));
             }
         }
 
@@ -77,25 +75,26 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
         public string Name { get; set; }
         public int ImageIndex { get; set; } = -1;
-        public object Tag { get; set; }
+        /// <summary>Accepted; nothing here reads it.</summary>
+        public object Tag { set { } }
         public BarManager Manager { get; set; }
-        public RibbonControl Ribbon { get; set; }
+        public RibbonControl Ribbon { get; }
 
         public event ItemClickEventHandler ItemClick;
 
-        public void PerformClick() => Kliknij(null);
+        public void PerformClick() => Kliknij();
 
-        internal void Kliknij(BarItemLink link) => ItemClick?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this, link));
+        internal void Kliknij() => ItemClick?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this, null));
 
         // Pozycja WinForms pokazująca ten element na pasku (przycisk) albo w menu (pozycja menu).
-        internal virtual ToolStripItem Utworz(BarItemLink link, bool wMenu) =>
-            Podlacz(wMenu ? new ToolStripMenuItem() : (ToolStripItem)new ToolStripButton(), link);
+        internal virtual ToolStripItem Utworz(bool wMenu) =>
+            Podlacz(wMenu ? new ToolStripMenuItem() : (ToolStripItem)new ToolStripButton());
 
-        internal ToolStripItem Podlacz(ToolStripItem t, BarItemLink link)
+        internal ToolStripItem Podlacz(ToolStripItem t)
         {
             t.Text = Caption;
             t.Name = Name;
-            t.Click += (s, e) => Kliknij(link);
+            t.Click += (s, e) => Kliknij();
             widoki.Add(t);
             return t;
         }
@@ -140,12 +139,12 @@ namespace DevExpress.XtraBars
 
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
 
-        internal override ToolStripItem Utworz(BarItemLink link, bool wMenu)
+        internal override ToolStripItem Utworz(bool wMenu)
         {
             var t = wMenu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
             rozwijane.Add(t);
             Wypelnij(t);
-            return Podlacz(t, link);
+            return Podlacz(t);
         }
 
         void Odswiez() { foreach (var t in rozwijane) Wypelnij(t); }
@@ -169,7 +168,6 @@ namespace DevExpress.XtraBars
             ItemLinks.Zmiana += () => { Menu.Items.Clear(); ItemLinks.Wypelnij(Menu.Items, true); };
             LinksPersistInfo = ItemLinks.Zapis();
         }
-        public PopupMenu(IContainer container) : this() { container.Add(this); }
         public PopupMenu(BarManager manager) : this() { Manager = manager; }
 
         public BarManager Manager { get => manager ?? Ribbon?.Manager; set => manager = value; }
@@ -178,9 +176,6 @@ namespace DevExpress.XtraBars
         public Kolekcja<LinkPersistInfo> LinksPersistInfo { get; }
 
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-
-        /// <summary>Shows the menu at a point in screen coordinates.</summary>
-        public void ShowPopup(Point point) => Menu.Show(point);
 
         protected override void Dispose(bool disposing)
         {

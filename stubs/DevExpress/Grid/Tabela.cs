@@ -122,8 +122,6 @@ namespace DevExpress.XtraPrinting.Native
             WczytajWiersze();
         }
 
-        public void ForceInitialize() => Synchronizuj();
-
         void ListaZmieniona(object sender, ListChangedEventArgs e) => WczytajWiersze();
 
         /// <summary>Re-reads the rows when the source list no longer holds the rows shown (e.g. after a Reload).</summary>
@@ -286,16 +284,12 @@ namespace DevExpress.XtraPrinting.Native
         internal IEnumerable<object> WierszeWidoku() { Synchronizuj(); return kolejnosc.Select(i => wiersze[i]); }
 
         public void ExportToXls(string path) => Eksporter.Zapisz(DaneEksportu(), FormatEksportu.Xls, path);
-        public void ExportToXls(Stream stream) => Eksporter.Zapisz(DaneEksportu(), FormatEksportu.Xls, stream);
         public void ExportToXlsx(string path) => Eksporter.Zapisz(DaneEksportu(), FormatEksportu.Xlsx, path);
         public void ExportToXlsx(Stream stream) => Eksporter.Zapisz(DaneEksportu(), FormatEksportu.Xlsx, stream);
         public void ExportToCsv(string path) => Eksporter.Zapisz(DaneEksportu(), FormatEksportu.Csv, path);
         public void ExportToCsv(Stream stream) => Eksporter.Zapisz(DaneEksportu(), FormatEksportu.Csv, stream);
-        public void ExportToRtf(string path) => Eksporter.Zapisz(DaneEksportu(), FormatEksportu.Rtf, path);
         public void ExportToRtf(Stream stream) => Eksporter.Zapisz(DaneEksportu(), FormatEksportu.Rtf, stream);
-        public void ExportToDocx(string path) => Eksporter.Zapisz(DaneEksportu(), FormatEksportu.Docx, path);
         public void ExportToDocx(Stream stream) => Eksporter.Zapisz(DaneEksportu(), FormatEksportu.Docx, stream);
-        public void ExportToPdf(string path) => Eksporter.Zapisz(DaneEksportu(), FormatEksportu.Pdf, path);
         public void ExportToPdf(Stream stream) => Eksporter.Zapisz(DaneEksportu(), FormatEksportu.Pdf, stream);
     }
 }

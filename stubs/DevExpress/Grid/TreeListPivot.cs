@@ -35,11 +35,7 @@ namespace DevExpress.XtraTreeList
         internal override IEnumerable<TableColumnBase> WszystkieKolumny => Columns;
 
         public TreeListColumn FocusedColumn { get => (TreeListColumn)FokusKolumny; set => FokusKolumny = value; }
-        public TreeListNode FocusedNode
-        {
-            get => Fokus < 0 ? null : new TreeListNode(Fokus);
-            set { if (value != null) UstawFokus(value.Id); }
-        }
+        public TreeListNode FocusedNode => Fokus < 0 ? null : new TreeListNode(Fokus);
         public object GetRowCellValue(TreeListNode node, TreeListColumn column) =>
             node == null || column == null ? null : WartoscWiersza(node.Id, column.FieldName);
     }

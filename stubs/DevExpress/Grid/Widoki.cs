@@ -138,19 +138,12 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public int RowCount => Siatka?.LiczbaWierszy ?? 0;
-        public int DataRowCount => RowCount;
         public bool IsDataRow(int rowHandle) => Siatka?.JestWiersz(rowHandle) ?? false;
         public object GetRow(int rowHandle) => Siatka?.Wiersz(rowHandle);
-        public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetRowCellValue(int rowHandle, string fieldName) => Siatka?.WartoscWiersza(rowHandle, fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
-        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
         public object GetFocusedValue() => GetFocusedRowCellValue(FocusedColumn);
-
-        public void RefreshData() => Siatka?.WczytajWiersze();
-        public void BeginUpdate() => Siatka?.BeginInit();
-        public void EndUpdate() => Siatka?.EndInit();
     }
 }
 
@@ -207,11 +200,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
 
-        public event RowCellCustomDrawEventHandler RowCellCustomDraw, CustomDrawCell;
+        public event RowCellCustomDrawEventHandler RowCellCustomDraw;
         public event FooterCellCustomDrawEventHandler CustomDrawFooterCell;
         public event FilterPopupCheckedListBoxEventHandler FilterPopupCheckedListBox;
 
-        internal void WywolajCustomDraw(RowCellCustomDrawEventArgs e) { RowCellCustomDraw?.Invoke(this, e); CustomDrawCell?.Invoke(this, e); }
+        internal void WywolajCustomDraw(RowCellCustomDrawEventArgs e) => RowCellCustomDraw?.Invoke(this, e);
         internal void WywolajCustomDrawFooterCell(FooterCellCustomDrawEventArgs e) => CustomDrawFooterCell?.Invoke(this, e);
 
         /// <summary>What lies under a point given in the grid control's client coordinates.</summary>
@@ -245,9 +238,5 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridHitTest HitTest { get; internal set; }
         public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; internal set; }
-        public bool InRow => HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator;
-        public bool InRowCell => HitTest == GridHitTest.RowCell;
-        public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InColumnPanel => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel;
     }
 }

@@ -39,12 +39,12 @@ namespace DevExpress.XtraPrinting
         public bool Landscape { get; set; }
         public Margins Margins { get; set; } = new Margins(100, 100, 100, 100);
 
-        public void CreateDocument() { }
-        public void ShowPreview() => Okno().Show();
-        public void ShowPreviewDialog() { using (var f = Okno()) f.ShowDialog(); }
-
-        Form Okno() => Podglad.Utworz("Podgląd wydruku",
-            (Component as ExportableControl)?.DaneEksportu() ?? new Tabela { Naglowki = new string[0], Wiersze = new System.Collections.Generic.List<object[]>() });
+        public void ShowPreviewDialog()
+        {
+            using (var f = Podglad.Utworz("Podgląd wydruku",
+                (Component as ExportableControl)?.DaneEksportu() ?? new Tabela { Naglowki = new string[0], Wiersze = new System.Collections.Generic.List<object[]>() }))
+                f.ShowDialog();
+        }
     }
 }
 

@@ -150,7 +150,7 @@ namespace DevExpress.XtraPrinting.Native
 
         /// <summary>
         /// A plain-text PDF (A4 landscape, Helvetica, WinAnsi): one line per row, cells separated by " | ".
-        /// Letters outside Latin-1 lose their accents so the text stays extractable.
+        /// All text is reduced to ASCII: letters lose their accents, other characters become '?'.
         /// </summary>
         static void Pdf(Tabela t, Stream s)
         {

@@ -13,11 +13,7 @@ namespace DevExpress.XtraReports.Parameters
         public object Value { get; set; }
     }
 
-    public class ParameterCollection : Collection<Parameter>
-    {
-        public Parameter this[string name] => this.FirstOrDefault(p => p.Name == name);
-        public void AddRange(Parameter[] parameters) { foreach (Parameter p in parameters) Add(p); }
-    }
+    public class ParameterCollection : Collection<Parameter> { }
 }
 
 namespace DevExpress.XtraReports.UI
@@ -34,15 +30,12 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; set; }
         public ParameterCollection Parameters { get; } = new ParameterCollection();
 
-        /// <summary>The rows the preview shows (built again on every call).</summary>
-        public void CreateDocument() => Dokument();
-
         public void ShowPreview() => Okno().Show();
-        public void ShowPreviewDialog() { using (var f = Okno()) f.ShowDialog(); }
 
         /// <summary>No printer is assumed: builds the document without showing it.</summary>
-        public void Print() => CreateDocument();
+        public void Print() => Dokument();
 
+        /// <summary>The rows the preview shows (built again on every call).</summary>
         Tabela Dokument() => Tabela.ZObiektu(DataSource);
 
         Form Okno()

@@ -3,10 +3,9 @@ using System;
 
 namespace DevExpress.Xpo
 {
-    /// <summary>Table name on a class, column name on a property; without a name the member's own name is used.</summary>
+    /// <summary>Table name on a class, column name on a property; a member without it keeps its own name.</summary>
     public sealed class PersistentAttribute : Attribute
     {
-        public PersistentAttribute() { }
         public PersistentAttribute(string mapTo) { MapTo = mapTo; }
         public string MapTo { get; }
     }
@@ -17,7 +16,6 @@ namespace DevExpress.Xpo
     /// <summary>Primary key; Key(true) = INTEGER PRIMARY KEY AUTOINCREMENT.</summary>
     public sealed class KeyAttribute : Attribute
     {
-        public KeyAttribute() { }
         public KeyAttribute(bool autoGenerate) { AutoGenerate = autoGenerate; }
         public bool AutoGenerate { get; }
     }

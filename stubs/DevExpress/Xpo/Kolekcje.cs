@@ -25,7 +25,6 @@ namespace DevExpress.Xpo
 
         public XPCollection() { }
         public XPCollection(IContainer container) { container.Add(this); }
-        public XPCollection(Session session, Type objectType) : this(session, objectType, null) { }
         public XPCollection(Session session, Type objectType, CriteriaOperator criteria)
         {
             this.session = session;
@@ -184,12 +183,6 @@ namespace DevExpress.Xpo
 
         public new T this[int index] => (T)Items[index];
         public void Add(T newObject) => base.Add(newObject);
-        public bool Remove(T theObject)
-        {
-            bool had = Contains(theObject);
-            base.Remove(theObject);
-            return had;
-        }
         public new IEnumerator<T> GetEnumerator() => Items.Cast<T>().ToList().GetEnumerator();
     }
 
@@ -198,15 +191,7 @@ namespace DevExpress.Xpo
     {
         readonly XPCollection list = new XPCollection();
 
-        public XPServerCollectionSource() { }
         public XPServerCollectionSource(IContainer container) { container.Add(this); }
-        public XPServerCollectionSource(Session session, Type objectType) : this(session, objectType, null) { }
-        public XPServerCollectionSource(Session session, Type objectType, CriteriaOperator fixedFilterCriteria)
-        {
-            list.Session = session;
-            list.ObjectType = objectType;
-            list.Criteria = fixedFilterCriteria;
-        }
 
         public Session Session { get => list.Session; set => list.Session = value; }
         public Type ObjectType { get => list.ObjectType; set => list.ObjectType = value; }

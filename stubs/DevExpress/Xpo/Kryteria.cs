@@ -59,7 +59,7 @@ namespace DevExpress.Data.Filtering
         internal override object Eval(object obj) => Value;
     }
 
-    public enum BinaryOperatorType { Equal, NotEqual, Greater, Less, LessOrEqual, GreaterOrEqual }
+    public enum BinaryOperatorType { Equal, LessOrEqual, GreaterOrEqual }
 
     public class BinaryOperator : CriteriaOperator
     {
@@ -80,25 +80,17 @@ namespace DevExpress.Data.Filtering
         {
             object a = LeftOperand.Eval(obj), b = RightOperand.Eval(obj);
             if (OperatorType == BinaryOperatorType.Equal) return Same(a, b);
-            if (OperatorType == BinaryOperatorType.NotEqual) return !Same(a, b);
             var c = Compare(a, b);
             if (c == null) return false;
-            switch (OperatorType)
-            {
-                case BinaryOperatorType.Greater: return c > 0;
-                case BinaryOperatorType.Less: return c < 0;
-                case BinaryOperatorType.LessOrEqual: return c <= 0;
-                default: return c >= 0;
-            }
+            return OperatorType == BinaryOperatorType.LessOrEqual ? c <= 0 : c >= 0;
         }
     }
 
-    public enum GroupOperatorType { And, Or }
+    public enum GroupOperatorType { And }
 
-    /// <summary>And / Or of its operands; null operands are left out, an empty group fits everything.</summary>
+    /// <summary>And of its operands; null operands are left out, an empty group fits everything.</summary>
     public class GroupOperator : CriteriaOperator
     {
-        public GroupOperator(params CriteriaOperator[] operands) : this(GroupOperatorType.And, operands) { }
         public GroupOperator(GroupOperatorType type, params CriteriaOperator[] operands)
         {
             OperatorType = type;
@@ -108,7 +100,6 @@ namespace DevExpress.Data.Filtering
         public GroupOperatorType OperatorType { get; set; }
         public CriteriaOperator[] Operands { get; set; }
 
-        internal override object Eval(object obj) =>
-            Operands.Length == 0 || (OperatorType == GroupOperatorType.And ? Operands.All(o => Fit(o, obj)) : Operands.Any(o => Fit(o, obj)));
+        internal override object Eval(object obj) => Operands.All(o => Fit(o, obj));
     }
 }

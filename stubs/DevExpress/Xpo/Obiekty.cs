@@ -48,8 +48,6 @@ namespace DevExpress.Xpo
 
         public void Save() => Session.Save(this);
         public void Delete() => Session.Delete(this);
-        /// <summary>Reads the object's row again, dropping unsaved changes.</summary>
-        public void Reload() => Session.Reload(this);
 
         public object GetMemberValue(string propertyName) => XPClassInfo.GetPathValue(this, propertyName);
 

@@ -286,18 +286,7 @@ namespace DevExpress.Xpo
         public T FindObject<T>(CriteriaOperator criteria) =>
             (T)(object)Load(XPClassInfo.Get(typeof(T)), null).FirstOrDefault(o => CriteriaOperator.Fit(criteria, o));
 
-        internal void Reload(XPBaseObject o)
-        {
-            if (o.isNew)
-                return;
-            toSave.Remove(o);
-            var ci = o.ClassInfo;
-            Load(ci, "\"" + ci.Key.Column + "\" = @p0", Konwersja.ToDb(o.KeyValue));
-        }
-
         public int ExecuteNonQuery(string sql) => Db.Execute(sql);
-
-        public object ExecuteScalar(string sql) => Db.Scalar(sql);
     }
 
     /// <summary>Collects new, changed and deleted objects and writes them in one transaction at CommitChanges.</summary>
@@ -338,15 +327,6 @@ namespace DevExpress.Xpo
                     throw;
                 }
             }
-            toSave.Clear();
-            toDelete.Clear();
-        }
-
-        /// <summary>Drops the collected changes (new objects too); objects marked deleted come back.</summary>
-        public void RollbackTransaction()
-        {
-            foreach (var o in toDelete)
-                o.IsDeleted = false;
             toSave.Clear();
             toDelete.Clear();
         }
