@@ -88,16 +88,11 @@ namespace DevExpress.Data.Filtering
 
     public enum GroupOperatorType { And }
 
-    /// <summary>And of its operands; null operands are left out, an empty group fits everything.</summary>
+    /// <summary>And of its operands (the only type there is); a null operand, like an empty group, fits everything.</summary>
     public class GroupOperator : CriteriaOperator
     {
-        public GroupOperator(GroupOperatorType type, params CriteriaOperator[] operands)
-        {
-            OperatorType = type;
-            Operands = operands.Where(o => !ReferenceEquals(o, null)).ToArray();
-        }
+        public GroupOperator(GroupOperatorType type, params CriteriaOperator[] operands) { Operands = operands; }
 
-        public GroupOperatorType OperatorType { get; set; }
         public CriteriaOperator[] Operands { get; set; }
 
         internal override object Eval(object obj) => Operands.All(o => Fit(o, obj));
