@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Allemex.Dodatki;
 using Allemex.GUI.Interfejs.Rozszerzenia;
@@ -62,6 +63,16 @@ namespace Allemex.Tests
             dsMagazynWydrukow.GenerujMenu(sesja, podmenu, default(TypDokumentu), false, false, nic);
             Assert.Same(poprzednie, podmenu.DropDownControl);
             Assert.Empty(poprzednie.ItemLinks);
+
+            new MagazynWydrukow(sesja) { Nazwa = "Faktura RR - kopia", Typ = TypDokumentu.FakturaVATRR };
+            sesja.CommitChanges();
+            var parametry = new Dictionary<string, string> { ["Kopia"] = "1" };
+            object odczytane = null;
+            var zTekstem = new PopupMenu(new BarManager());
+            dsMagazynWydrukow.GenerujMenu(sesja, zTekstem, TypDokumentu.FakturaVATRR, false, parametry, "kopia", (o, e) => odczytane = e.Item.Tag);
+            Assert.Equal(new[] { "Faktura RR - kopia" }, zTekstem.ItemLinks.Select(l => l.Item.Caption));
+            zTekstem.ItemLinks[0].Item.PerformClick();
+            Assert.Same(parametry, odczytane);
         }
     }
 }

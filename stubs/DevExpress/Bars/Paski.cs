@@ -75,8 +75,7 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
         public string Name { get; set; }
         public int ImageIndex { get; set; } = -1;
-        /// <summary>Accepted; nothing here reads it.</summary>
-        public object Tag { set { } }
+        public object Tag { get; set; }
         public BarManager Manager { get; set; }
         public RibbonControl Ribbon { get; }
 
