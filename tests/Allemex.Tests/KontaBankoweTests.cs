@@ -99,8 +99,11 @@ namespace Allemex.Tests
                 }
             }
             var sesja = new UnitOfWork(XpoDefault.DataLayer);
+            sesja.ExecuteNonQuery("update definicje_kont_bankowych set DataModyfikacji = '2024-05-06T07:08:09', Zmodyfikowal = 'ksiegowa'");
             var konta = new XPCollection<KontoBankowe>(sesja);
             Assert.Equal(new[] { false, true }, konta.Select(k => k.Domyslne));
+            Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 9), konta[0].DataModyfikacji);
+            Assert.Equal("ksiegowa", konta[0].Zmodyfikowal);
             int idA = konta[0].Id;
             Assert.Equal("A", KontoBankowe.PobierzNazwe(sesja, idA));
             Assert.Equal("A11", KontoBankowe.PobierzNumerRachunku(sesja, idA));
@@ -113,6 +116,9 @@ namespace Allemex.Tests
             var wynik = new XPCollection<KontoBankowe>(new UnitOfWork(XpoDefault.DataLayer)).Where(k => k.Domyslne)
                 .Select(k => k.Nazwa + "|" + k.Ulica + "|" + k.Miasto + "|" + k.KodPocztowy);
             Assert.Equal(new[] { "DOMYŚLNE|Długa 1|Gdańsk|80-001" }, wynik);
+            // A flag set but never saved leaves the stored default as it is.
+            new XPCollection<KontoBankowe>(new UnitOfWork(XpoDefault.DataLayer))[0].Domyslne = true;
+            Assert.Equal("DOMYŚLNE", KontoBankowe.PobierzDomyslne(new UnitOfWork(XpoDefault.DataLayer)).Nazwa);
         }
     }
 }

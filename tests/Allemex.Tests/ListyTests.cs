@@ -44,6 +44,9 @@ namespace Allemex.Tests
             Assert.Equal("M1", ((Magazyn)lista.SelectedItem).Kod);
             dsMagazyn.Wybierz(lista, -1);
             Assert.Equal("M1", ((Magazyn)lista.SelectedItem).Kod);
+            lista.Wybierz<Magazyn>(null);
+            lista.Wybierz<Magazyn>(7);
+            Assert.Equal("M1", ((Magazyn)lista.SelectedItem).Kod);
 
             lista.Wybierz<Magazyn>("Magazyn zewnętrzny");
             Assert.Equal("Magazyn zewnętrzny", lista.Text);

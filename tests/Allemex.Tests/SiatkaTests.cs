@@ -123,15 +123,15 @@ namespace Allemex.Tests
         [Fact]
         public void Reguly_SortowanieNiestandardowePustePierwszeIKolejnoscTekstu()
         {
-            using (XtraForm okno = Okno(out GridView widok, "2024/10", "", "2024/02", "2023/99"))
+            using (XtraForm okno = Okno(out GridView widok, "2024/10", "", "2024/02", "2023/99", null))
             {
                 dsGridControl.WidokListy_WlaczSortowanieNiestandardowe(widok, new List<string> { "NumerRachunku" });
                 DataGridView t = Tabela(widok.GridControl);
                 var klik = new DataGridViewCellMouseEventArgs(1, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                 Wywolaj(t, "OnColumnHeaderMouseClick", klik);
-                Assert.Equal(new object[] { "", "2023/99", "2024/02", "2024/10" }, Kolumna(widok, "NumerRachunku"));
+                Assert.Equal(new object[] { "", null, "2023/99", "2024/02", "2024/10" }, Kolumna(widok, "NumerRachunku"));
                 Wywolaj(t, "OnColumnHeaderMouseClick", klik);
-                Assert.Equal(new object[] { "2024/10", "2024/02", "2023/99", "" }, Kolumna(widok, "NumerRachunku"));
+                Assert.Equal(new object[] { "2024/10", "2024/02", "2023/99", "", null }, Kolumna(widok, "NumerRachunku"));
             }
         }
     }

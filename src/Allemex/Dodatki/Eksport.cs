@@ -51,9 +51,7 @@ namespace Allemex.Dodatki
                 }
             };
 
-            // A sub item, not a button, is used here, which changes how this entry behaves when
-            // clicked from the menu.
-            DevExpress.XtraBars.BarSubItem CSV = new DevExpress.XtraBars.BarSubItem();
+            DevExpress.XtraBars.BarButtonItem CSV = new DevExpress.XtraBars.BarButtonItem();
             CSV.Caption = "Eksportuj do CSV";
             CSV.ImageIndex = 0;
             CSV.ItemClick += (o, e) => {
@@ -75,8 +73,8 @@ namespace Allemex.Dodatki
                 vSelectFile.Filter = "Arkusze CSV|*.csv";
                 StreamWriter wr1;
                 if (vSelectFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                using (wr1 = File.CreateText(vSelectFile.FileName))
                 {
-                    wr1 = File.CreateText(vSelectFile.FileName);
 
                     string wiersz="";
                     // Every caption but the last is followed by a comma, and the last one is added
@@ -118,14 +116,14 @@ namespace Allemex.Dodatki
                         wr1.WriteLine(wiersz);
                     }
 
-                    // The writer is only closed when no exception occurs first. File.CreateText
-                    // writes UTF-8.
+                    // The using closes the writer also when an exception occurs first.
+                    // File.CreateText writes UTF-8.
                     wr1.Close();
                 }
             };
 
 
-            DevExpress.XtraBars.BarSubItem XLSX = new DevExpress.XtraBars.BarSubItem();
+            DevExpress.XtraBars.BarButtonItem XLSX = new DevExpress.XtraBars.BarButtonItem();
             XLSX.Caption = "Eksportuj do Excel";
             XLSX.ImageIndex = 1;
             XLSX.ItemClick += (o, e) => {
@@ -192,8 +190,8 @@ namespace Allemex.Dodatki
                 vSelectFile.Filter = "Arkusze CSV|*.csv";
                 StreamWriter wr1;
                 if (vSelectFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                using (wr1 = File.CreateText(vSelectFile.FileName))
                 {
-                    wr1 = File.CreateText(vSelectFile.FileName);
 
                     string wiersz = "";
                     for (int i = 0; i < ((DevExpress.XtraGrid.Views.Base.ColumnView)Lista.MainView).VisibleColumns.Count - 1; i++)

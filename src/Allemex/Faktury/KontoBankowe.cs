@@ -170,46 +170,52 @@ namespace Allemex.Faktury
         }
 
         /// <summary>
-        /// Setting true first clears the flag on every other row straight in the database, so at
-        /// most one account stays default. That update runs at once, outside the unit of work, so
-        /// it is not rolled back if this object is never saved.
+        /// Saving an account with this flag first clears the flag on every other row straight in
+        /// the database, so at most one account stays default (see OnSaving).
         /// </summary>
         [DisplayName("Domyślne")]
         public bool Domyslne
         {
             get { return this.fDomyslne; }
             set { 
-                // The update runs before SetPropertyValue. It excludes the current id, so a new
-                // object whose id is still 0 clears the flag on every saved account.
-                if ((value==true))
-                    base.Session.ExecuteNonQuery("update definicje_kont_bankowych set domyslne = 0 where id <> " 
-                        + id + " and domyslne <> 0");
-
                 SetPropertyValue("Domyslne", ref fDomyslne, value); }
+        }
+
+        protected override void OnSaving()
+        {
+            base.OnSaving();
+            // The update excludes the current id, so a new object whose id is still 0 clears the
+            // flag on every saved account.
+            if ((fDomyslne==true))
+                base.Session.ExecuteNonQuery("update definicje_kont_bankowych set domyslne = 0 where id <> " 
+                    + id + " and domyslne <> 0");
+            // Outside loading the setters store the current time and Windows user.
+            DataModyfikacji = DateTime.Now;
+            Zmodyfikowal = null;
         }
         
         /// <summary>
-        /// Whatever value is assigned is ignored and the current local time is stored, so any
-        /// write, including one made while loading, refreshes the stamp.
+        /// A value read from the database is kept; any other assigned value is ignored and the
+        /// current local time is stored, so each save refreshes the stamp.
         /// </summary>
         [DisplayName("Data modyfikacji")]
         public DateTime DataModyfikacji
         {
             get { return fDataModyfikacji; }
             set {
-                fDataModyfikacji = DateTime.Now; }
+                fDataModyfikacji = IsLoading ? value : DateTime.Now; }
         }
 
         /// <summary>
-        /// The assigned value is ignored and the name of the current Windows user is stored
-        /// instead.
+        /// A value read from the database is kept; any other assigned value is ignored and the
+        /// name of the current Windows user is stored instead.
         /// </summary>
         [DisplayName("Zmodyfikował")]
         public string Zmodyfikowal
         {
             get { return fZmodyfikowal; }
             set { 
-                fZmodyfikowal = System.Security.Principal.WindowsIdentity.GetCurrent().Name;
+                fZmodyfikowal = IsLoading ? value : System.Security.Principal.WindowsIdentity.GetCurrent().Name;
             }
         }
 
@@ -240,8 +246,8 @@ namespace Allemex.Faktury
                 firma = (Allemex.Ustawienia.xPieczatka)vFirma[0];
 
                 konto = new Allemex.Faktury.KontoBankowe(unitOfWork);
-                // Set before saving, so the direct update clears the default flag on every
-                // existing account.
+                // Saved as default while its id is still 0, so the direct update clears the
+                // default flag on every existing account.
                 konto.Domyslne = true;
                 konto.Nazwa = "DOMYŚLNE";
                 konto.NazwaBanku = "";

@@ -98,7 +98,7 @@ namespace Allemex.Faktury
                 // The list is reloaded first, so the new or changed row can be found by key and
                 // focused. After a delete, the key is no longer in the collection.
                 int xRekord = Dane.FindObjectKeyIndex(okno.Id);
-                WidokListy.FocusedRowHandle = xRekord;
+                WidokListy.FocusedRowHandle = WidokListy.GetRowHandle(xRekord);
             }
             // A form shown with ShowDialog is not disposed on close, so it is disposed here on
             // both OK and cancel.
@@ -118,7 +118,7 @@ namespace Allemex.Faktury
 
                     Dane.Reload();
                     int xRekord = Dane.FindObjectKeyIndex(okno.Id);
-                    WidokListy.FocusedRowHandle = xRekord;
+                    WidokListy.FocusedRowHandle = WidokListy.GetRowHandle(xRekord);
                 }
                 okno.Dispose();
             }
@@ -137,7 +137,7 @@ namespace Allemex.Faktury
 
                     Dane.Reload();
                     int xRekord = Dane.FindObjectKeyIndex(okno.Id);
-                    WidokListy.FocusedRowHandle = xRekord;
+                    WidokListy.FocusedRowHandle = WidokListy.GetRowHandle(xRekord);
                 }
                 okno.Dispose();
             }
@@ -160,7 +160,7 @@ namespace Allemex.Faktury
                     // The dialog returns no Id, so the account's own key is used to refocus it
                     // after the reload.
                     int xRekord = Dane.FindObjectKeyIndex(xKontoBankowe.Id);
-                    WidokListy.FocusedRowHandle = xRekord;
+                    WidokListy.FocusedRowHandle = WidokListy.GetRowHandle(xRekord);
                 }
                 pInfo.Dispose();
             }

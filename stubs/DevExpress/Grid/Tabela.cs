@@ -150,7 +150,7 @@ namespace DevExpress.XtraPrinting.Native
         {
             kolejnosc = Enumerable.Range(0, wiersze.Count).ToList();
             if (sortKolumna != null)
-                kolejnosc = Scal(kolejnosc, sortMalejaco ? (Func<int, int, int>)((a, b) => Porownaj(sortKolumna, b, a)) : (a, b) => Porownaj(sortKolumna, a, b));
+                kolejnosc = Scal(kolejnosc, sortMalejaco ? (Func<int, int, int>)((a, b) => -Porownaj(sortKolumna, a, b)) : (a, b) => Porownaj(sortKolumna, a, b));
             siatka.RowCount = siatka.ColumnCount == 0 ? 0 : kolejnosc.Count;
         }
 
@@ -217,6 +217,7 @@ namespace DevExpress.XtraPrinting.Native
         internal int LiczbaWierszy { get { Synchronizuj(); return kolejnosc.Count; } }
         internal bool JestWiersz(int uchwyt) => uchwyt >= 0 && uchwyt < LiczbaWierszy;
         internal object Wiersz(int uchwyt) => JestWiersz(uchwyt) ? wiersze[kolejnosc[uchwyt]] : null;
+        internal int Uchwyt(int indeks) { Synchronizuj(); return kolejnosc.IndexOf(indeks); }
         internal object WartoscWiersza(int uchwyt, string pole) => JestWiersz(uchwyt) ? Wartosc(Wiersz(uchwyt), pole) : null;
         object WartoscKomorki(int r, int c) =>
             r < kolejnosc.Count ? Wartosc(wiersze[kolejnosc[r]], ((TableColumnBase)siatka.Columns[c].Tag).FieldName) : null;

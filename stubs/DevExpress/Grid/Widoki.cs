@@ -140,6 +140,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowCount => Siatka?.LiczbaWierszy ?? 0;
         public bool IsDataRow(int rowHandle) => Siatka?.JestWiersz(rowHandle) ?? false;
         public object GetRow(int rowHandle) => Siatka?.Wiersz(rowHandle);
+        public int GetRowHandle(int dataSourceIndex) { int h = Siatka?.Uchwyt(dataSourceIndex) ?? -1; return h < 0 ? GridControl.InvalidRowHandle : h; }
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetRowCellValue(int rowHandle, string fieldName) => Siatka?.WartoscWiersza(rowHandle, fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);

@@ -39,6 +39,9 @@ namespace DevExpress.Xpo
         /// <summary>Runs for new objects only, not for loaded ones.</summary>
         public virtual void AfterConstruction() { }
 
+        /// <summary>Runs just before the object's row is written.</summary>
+        protected internal virtual void OnSaving() { }
+
         [Browsable(false)] public Session Session { get; }
         [Browsable(false)] public bool IsLoading { get; internal set; }
         [Browsable(false)] public bool IsDeleted { get; internal set; }

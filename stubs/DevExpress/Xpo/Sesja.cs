@@ -189,6 +189,7 @@ namespace DevExpress.Xpo
         {
             if (o.IsDeleted || !done.Add(o))
                 return;
+            o.OnSaving();
             var ci = o.ClassInfo;
             var db = Db;
             db.Ensure(ci);

@@ -70,23 +70,20 @@ namespace Allemex.GUI.Dodatki.Rozszerzenia
                         String wartoscS;
                         String wartoscNS;
 
-                        // An empty value on either side is replaced by the same low sentinel, so
-                        // blanks sort first.
-                        if (args.Value1.ToString().Length == 0)
+                        // An empty or null value on either side is replaced by the same low
+                        // sentinel, so blanks sort first.
+                        if (Convert.ToString(args.Value1).Length == 0)
                             wartoscS = "000000.01.01/0.";
                         else
-                            wartoscS = args.Value1.ToString();
+                            wartoscS = Convert.ToString(args.Value1);
 
-                        if (args.Value2.ToString().Length == 0)
+                        if (Convert.ToString(args.Value2).Length == 0)
                             wartoscNS = "000000.01.01/0.";
                         else
-                            wartoscNS = args.Value2.ToString();
+                            wartoscNS = Convert.ToString(args.Value2);
 
-                        // Ordinal-culture string comparison decides the order; the result stays 0
-                        // unless the first value is greater, so "less than" and "equal" are both
-                        // reported as 0.
-                        if (wartoscS.CompareTo(wartoscNS) > 0)
-                            args.Result = 1;
+                        // String comparison decides the order: negative, 0 or positive.
+                        args.Result = wartoscS.CompareTo(wartoscNS);
 
                     }
                 }

@@ -14,9 +14,9 @@ namespace Allemex.GUI.Interfejs.Rozszerzenia
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Wybierz<T>(this ComboBoxEdit comboBoxEdit, Object Wartosc)
         {
-            // The base type and the generic type are the same, so this branch is entered for any
-            // non-string value.
-            Type TypBazowy = typeof(T);
+            // The type of the value; null has none, so only a value of the type T enters the
+            // second branch.
+            Type TypBazowy = Wartosc?.GetType();
 
             // A string value is written straight into the text box without changing the selected
             // index.
