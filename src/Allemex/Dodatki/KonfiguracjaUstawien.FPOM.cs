@@ -8,7 +8,7 @@ namespace Allemex.Dodatki
         #region PZTSOM - Tworzenie PZ na podstawie UKS
 
         /// <summary>
-        /// Every setting in this class is static, so the value is shared process-wide and not tied
+        /// Every setting in this file is static, so the value is shared process-wide and not tied
         /// to any XPO instance. NonPersistent keeps XPO from mapping it to a column. The getter
         /// returns a fixed value, and the setter discards whatever is assigned. Reading back after
         /// a write gives the fixed value again, not the assigned one.
@@ -69,7 +69,7 @@ namespace Allemex.Dodatki
 
         #region [FPOM] - Faktura przedmiotowa/odpadowa
         /// <summary>
-        /// This flag and the other bool settings in the class always read true, whatever was set
+        /// This flag and the other bool settings in this file always read true, whatever was set
         /// before.
         /// </summary>
         [Delayed, NonPersistent]

@@ -4,7 +4,7 @@ using System.Drawing;
 namespace Allemex.Dodatki
 {
     /// <summary>
-    /// Maps to table "konfiguracja_ustawien", yet every member here is static and [NonPersistent],
+    /// Maps to table "konfiguracja_ustawien", yet every member in this file is static and [NonPersistent],
     /// so XPO stores none of them as columns. Values live only in process memory and reset to these
     /// initialisers on each start unless other code assigns them.
     /// </summary>
@@ -201,7 +201,7 @@ namespace Allemex.Dodatki
         [NonPersistent, DelayedAttribute]
         public static int PPO_Instalacja { get; set; } = 0;
         /// <summary>
-        /// This is the only member in the class without DelayedAttribute. Since the member is
+        /// This is the only member in this file without DelayedAttribute. Since the member is
         /// [NonPersistent], it behaves the same as its neighbours.
         /// </summary>
         [NonPersistent]

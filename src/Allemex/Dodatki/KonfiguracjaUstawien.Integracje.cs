@@ -7,7 +7,7 @@ namespace Allemex.Dodatki
         #region Optima
 
         /// <summary>
-        /// Every option in this class is a static property whose getter returns a constant and
+        /// Every option in this file is a static property whose getter returns a constant and
         /// whose setter discards the value it is given. Writing an option and reading it back
         /// therefore returns the constant, never the written value. NonPersistent keeps XPO from
         /// mapping the property to a column, so no value is loaded from or saved to the database

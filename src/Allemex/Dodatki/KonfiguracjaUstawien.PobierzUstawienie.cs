@@ -128,12 +128,11 @@ namespace Allemex.Dodatki
             ZapiszUstawienie(NazwaUstawienia, Modul, OpisUstawienia, WartoscInt, WartoscString, PobierzUstawienie_Decimal(NazwaUstawienia, Modul, OpisUstawienia, 0m));
         }
         /// <summary>
-        /// Reads WartoscString of the row of this name. The WartoscString argument is the default,
-        /// returned when there is no such row.
+        /// Reads WartoscString of the row of this name, or DomyslnaWartosc when there is no such row.
         /// </summary>
-        public static string PobierzUstawienie_String(string NazwaUstawienia, string Modul, string OpisUstawienia, string WartoscString)
+        public static string PobierzUstawienie_String(string NazwaUstawienia, string Modul, string OpisUstawienia, string DomyslnaWartosc)
         {
-            return PobierzWartosc(NazwaUstawienia, u => u.WartoscString, WartoscString);
+            return PobierzWartosc(NazwaUstawienia, u => u.WartoscString, DomyslnaWartosc);
         }
         [NonPersistent, Delayed()]
         public static string Sprawozdania_Osoba_Imie

@@ -65,7 +65,7 @@ namespace Allemex.Faktury
             var kb = new XPCollection<Allemex.Faktury.KontoBankowe>(Sesja);
             kb.Filter = new DevExpress.Data.Filtering.BinaryOperator("Domyslne", true);
 
-            return ((Allemex.Faktury.KontoBankowe)(kb[0])).Id;
+            return kb[0].Id;
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace Allemex.Faktury
             var kb = new XPCollection<Allemex.Faktury.KontoBankowe>(Sesja);
             kb.Filter = new DevExpress.Data.Filtering.BinaryOperator("Id", IdKonta);
 
-            return ((Allemex.Faktury.KontoBankowe)(kb[0])).Nazwa;
+            return kb[0].Nazwa;
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace Allemex.Faktury
             var kb = new XPCollection<Allemex.Faktury.KontoBankowe>(Sesja);
             kb.Filter = new DevExpress.Data.Filtering.BinaryOperator("Id", IdKonta);
 
-            return ((Allemex.Faktury.KontoBankowe)(kb[0])).NumerRachunku;
+            return kb[0].NumerRachunku;
         }
 
         [Key(true), Persistent("id")]
@@ -243,7 +243,7 @@ namespace Allemex.Faktury
                 Allemex.Faktury.KontoBankowe konto;
                 Allemex.Ustawienia.xPieczatka firma;
                 var vFirma = new XPCollection<Allemex.Ustawienia.xPieczatka>(unitOfWork);
-                firma = (Allemex.Ustawienia.xPieczatka)vFirma[0];
+                firma = vFirma[0];
 
                 konto = new Allemex.Faktury.KontoBankowe(unitOfWork);
                 // Saved as default while its id is still 0, so the direct update clears the

@@ -73,8 +73,7 @@ namespace Allemex.Faktury
             // not return a KontoBankowe.
             if (WidokListy.IsDataRow(WidokListy.FocusedRowHandle))
             {
-                KontoBankowe xKontoBankowe = (KontoBankowe)WidokListy.GetRow(WidokListy.FocusedRowHandle);
-                xModel = xKontoBankowe;
+                xModel = (KontoBankowe)WidokListy.GetRow(WidokListy.FocusedRowHandle);
                 // Setting DialogResult on a modal form closes it.
                 DialogResult = DialogResult.OK;
             }
@@ -92,7 +91,7 @@ namespace Allemex.Faktury
             
             if (okno.ShowDialog() == DialogResult.OK)
             {
-                SesjaGlowna = (UnitOfWork)okno.xSesja;
+                SesjaGlowna = okno.xSesja;
 
                 Dane.Reload();
                 // The list is reloaded first, so the new or changed row can be found by key and
@@ -114,7 +113,7 @@ namespace Allemex.Faktury
                 
                 if (okno.ShowDialog() == DialogResult.OK)
                 {
-                    SesjaGlowna = (UnitOfWork)okno.xSesja;
+                    SesjaGlowna = okno.xSesja;
 
                     Dane.Reload();
                     int xRekord = Dane.FindObjectKeyIndex(okno.Id);
@@ -133,7 +132,7 @@ namespace Allemex.Faktury
                 
                 if (okno.ShowDialog() == DialogResult.OK)
                 {
-                    SesjaGlowna = (UnitOfWork)okno.xSesja;
+                    SesjaGlowna = okno.xSesja;
 
                     Dane.Reload();
                     int xRekord = Dane.FindObjectKeyIndex(okno.Id);
@@ -154,7 +153,7 @@ namespace Allemex.Faktury
                 
                 if (pInfo.ShowDialog(this) == DialogResult.OK)
                 {
-                    SesjaGlowna = (UnitOfWork)pInfo.SesjaInformacji;
+                    SesjaGlowna = pInfo.SesjaInformacji;
 
                     Dane.Reload();
                     // The dialog returns no Id, so the account's own key is used to refocus it
@@ -173,8 +172,7 @@ namespace Allemex.Faktury
         {
             if (WidokListy.IsDataRow(WidokListy.FocusedRowHandle))
             {
-                KontoBankowe xKontoBankowe = (KontoBankowe)WidokListy.GetRow(WidokListy.FocusedRowHandle);
-                xModel = xKontoBankowe;
+                xModel = (KontoBankowe)WidokListy.GetRow(WidokListy.FocusedRowHandle);
                 DialogResult = DialogResult.OK;
             }
         }

@@ -69,7 +69,7 @@ namespace Allemex.Faktury
         private DevExpress.XtraGrid.Columns.GridColumn ListaFVAT_KolumnaDataWystawienia;
         private DevExpress.XtraGrid.Columns.GridColumn ListaFVAT_KolumnaDataSprzedazy;
         private DevExpress.XtraGrid.Columns.GridColumn ListaFVAT_KolumnaTerminPlatnosci;
-        private DevExpress.XtraGrid.Columns.GridColumn ListaFVAT_KolumnaNabywca;
+        private DevExpress.XtraGrid.Columns.GridColumn ListaFVAT_KolumnaSprzedawca;
         private DevExpress.XtraGrid.Columns.GridColumn ListaFVAT_KolumnaWartoscNetto;
         private DevExpress.XtraGrid.Columns.GridColumn ListaFVAT_KolumnaWartoscVAT;
         private DevExpress.XtraGrid.Columns.GridColumn ListaFVAT_KolumnaWartoscBrutto;
@@ -151,7 +151,7 @@ namespace Allemex.Faktury
             this.ListaFVAT_KolumnaDataWystawienia = new DevExpress.XtraGrid.Columns.GridColumn();
             this.ListaFVAT_KolumnaDataSprzedazy = new DevExpress.XtraGrid.Columns.GridColumn();
             this.ListaFVAT_KolumnaTerminPlatnosci = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.ListaFVAT_KolumnaNabywca = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ListaFVAT_KolumnaSprzedawca = new DevExpress.XtraGrid.Columns.GridColumn();
             this.ListaFVAT_KolumnaWartoscNetto = new DevExpress.XtraGrid.Columns.GridColumn();
             this.ListaFVAT_KolumnaWartoscVAT = new DevExpress.XtraGrid.Columns.GridColumn();
             this.ListaFVAT_KolumnaWartoscBrutto = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -208,7 +208,7 @@ namespace Allemex.Faktury
             this.ListaFVAT_KolumnaDataWystawienia,
             this.ListaFVAT_KolumnaDataSprzedazy,
             this.ListaFVAT_KolumnaTerminPlatnosci,
-            this.ListaFVAT_KolumnaNabywca,
+            this.ListaFVAT_KolumnaSprzedawca,
             this.ListaFVAT_KolumnaWartoscNetto,
             this.ListaFVAT_KolumnaWartoscVAT,
             this.ListaFVAT_KolumnaWartoscBrutto,
@@ -250,13 +250,13 @@ namespace Allemex.Faktury
             this.ListaFVAT_KolumnaTerminPlatnosci.Visible = true;
             this.ListaFVAT_KolumnaTerminPlatnosci.VisibleIndex = 3;
             // 
-            // ListaFVAT_KolumnaNabywca
+            // ListaFVAT_KolumnaSprzedawca
             // 
-            this.ListaFVAT_KolumnaNabywca.Caption = "Sprzedawca";
-            this.ListaFVAT_KolumnaNabywca.FieldName = "Sprzedawca.Nazwa";
-            this.ListaFVAT_KolumnaNabywca.Name = "ListaFVAT_KolumnaNabywca";
-            this.ListaFVAT_KolumnaNabywca.Visible = true;
-            this.ListaFVAT_KolumnaNabywca.VisibleIndex = 4;
+            this.ListaFVAT_KolumnaSprzedawca.Caption = "Sprzedawca";
+            this.ListaFVAT_KolumnaSprzedawca.FieldName = "Sprzedawca.Nazwa";
+            this.ListaFVAT_KolumnaSprzedawca.Name = "ListaFVAT_KolumnaSprzedawca";
+            this.ListaFVAT_KolumnaSprzedawca.Visible = true;
+            this.ListaFVAT_KolumnaSprzedawca.VisibleIndex = 4;
             // 
             // ListaFVAT_KolumnaWartoscNetto
             // 
