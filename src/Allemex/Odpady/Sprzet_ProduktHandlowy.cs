@@ -45,7 +45,7 @@ public class Sprzet_ProduktHandlowy : XPLiteObject, IdsObiekt
     [MethodImpl(MethodImplOptions.NoInlining)] set => this.SetPropertyValue<int>(nameof (Id), ref this.fId, value);
   }
 
-  [Size(40 /*0x28*/)]
+  [Size(40)]
   [DisplayName("UUID")]
   public string UUID
   {
@@ -66,7 +66,7 @@ public class Sprzet_ProduktHandlowy : XPLiteObject, IdsObiekt
   }
 
   [DisplayName("Nazwa")]
-  [Size(255 /*0xFF*/)]
+  [Size(255)]
   public string Nazwa
   {
     [MethodImpl(MethodImplOptions.NoInlining)] get => this.fNazwa;

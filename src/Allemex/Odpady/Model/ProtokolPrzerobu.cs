@@ -280,7 +280,7 @@ namespace Allemex.Odpady.Model
         /// </summary>
         public void Drukuj(bool Podglad, string UUID)
         {
-            ReportWynikPrzerobu xReport = new ReportWynikPrzerobu(Podglad, UUID);
+            new ReportWynikPrzerobu(Podglad, UUID);
         }
         public ProtokolPrzerobu(Session session) : base(session) { }
         public ProtokolPrzerobu() : base() { }

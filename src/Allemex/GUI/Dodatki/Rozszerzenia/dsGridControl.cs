@@ -142,8 +142,8 @@ namespace Allemex.GUI.Dodatki.Rozszerzenia
                 {
                     // The focused column and node are read at key time, so the copied text always
                     // follows the current focus.
-                    TreeListColumn Kolumna = (TreeListColumn)WidokListy.FocusedColumn;
-                    TreeListNode Wezel = (TreeListNode)WidokListy.FocusedNode;
+                    TreeListColumn Kolumna = WidokListy.FocusedColumn;
+                    TreeListNode Wezel = WidokListy.FocusedNode;
 
                     string tekst = Convert.ToString(WidokListy.GetRowCellValue(Wezel, Kolumna));
                     // Empty or null values are not copied, leaving the clipboard contents

@@ -16,13 +16,13 @@ namespace Allemex.GUI.Interfejs.Rozszerzenia
         {
             // The type of the value; null has none, so only a value of the type T enters the
             // second branch.
-            Type TypBazowy = Wartosc?.GetType();
+            Type TypWartosci = Wartosc?.GetType();
 
             // A string value is written straight into the text box without changing the selected
             // index.
             if (Wartosc is String)
                 comboBoxEdit.MaskBox.Text = Wartosc.ToString();
-            else if (typeof(T).IsAssignableFrom(TypBazowy))
+            else if (typeof(T).IsAssignableFrom(TypWartosci))
             {
                 // A match needs the same persistent class info and an equal "Kod" member rendered
                 // as text; the first match wins.
