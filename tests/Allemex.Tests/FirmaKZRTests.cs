@@ -21,7 +21,7 @@ namespace Allemex.Tests
             .Where(p => p.CanWrite && p.Name != "Id" && p.GetCustomAttribute<NonPersistentAttribute>() == null && p.PropertyType != typeof(byte[])).ToArray();
 
         static object Wartosc(PropertyInfo p) =>
-            p.PropertyType == typeof(string) ? p.Name : p.PropertyType == typeof(int) ? (object)p.Name.Length
+            p.PropertyType == typeof(string) ? p.Name : p.PropertyType == typeof(int) ? p.Name.Length
             : p.PropertyType == typeof(bool) ? (object)true : new DateTime(2020, 1, p.Name.Length % 28 + 1);
 
         [Fact]

@@ -1,7 +1,8 @@
-// Stand-in for DevExpress.Utils: appearance settings and the designer collections (AddRange) that the bars and layout use.
+// Stand-in for DevExpress.Utils: appearance settings (with cell text drawing) and the designer collections (AddRange) that the bars and layout use.
 using System;
 using System.Collections.ObjectModel;
 using System.Drawing;
+using DevExpress.XtraGrid.Drawing;
 
 namespace DevExpress.Utils
 {
@@ -9,9 +10,17 @@ namespace DevExpress.Utils
     {
         public Color BackColor { get; set; }
         public Color ForeColor { get; set; }
-        public Font Font { get; set; }
+        public Font Font { get; set; } = System.Windows.Forms.Control.DefaultFont;
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+
+        public void DrawString(GraphicsCache cache, string text, Rectangle bounds, DevExpress.Utils.Text.Trimming trimming, DevExpress.Utils.Text.WordWrap wrap)
+        {
+            var f = new StringFormat { LineAlignment = StringAlignment.Center, Alignment = StringAlignment.Far };
+            f.Trimming = trimming == DevExpress.Utils.Text.Trimming.None ? StringTrimming.None : StringTrimming.EllipsisCharacter;
+            if (wrap == DevExpress.Utils.Text.WordWrap.NoWrap) f.FormatFlags |= StringFormatFlags.NoWrap;
+            using (var b = new SolidBrush(ForeColor)) cache.Graphics.DrawString(text, Font, b, bounds, f);
+        }
     }
 
     public class AppearanceOptions

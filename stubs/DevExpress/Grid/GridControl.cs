@@ -20,7 +20,7 @@ namespace DevExpress.XtraGrid
 
     public class GridControl : ExportableControl
     {
-        public const int InvalidRowHandle = -2147483648;
+        public const int InvalidRowHandle = int.MinValue;
         BaseView mainView, domyslny;
 
         internal readonly Panel Stopka = new Panel { Dock = DockStyle.Bottom, Height = 22, Visible = false };
@@ -77,7 +77,7 @@ namespace DevExpress.XtraGrid
                 var r = siatka.GetColumnDisplayRectangle(i, false);
                 if (r.Width == 0) continue;
                 var args = new FooterCellCustomDrawEventArgs((Columns.GridColumn)siatka.Columns[i].Tag, new System.Drawing.Rectangle(r.X, 1, r.Width - 1, Stopka.Height - 3),
-                    e.Graphics, new GridAppearance { BackColor = System.Drawing.SystemColors.Control, ForeColor = System.Drawing.SystemColors.ControlText, Font = siatka.Font });
+                    e.Graphics, new DevExpress.Utils.AppearanceObject { BackColor = System.Drawing.SystemColors.Control, ForeColor = System.Drawing.SystemColors.ControlText, Font = siatka.Font });
                 Widok.WywolajCustomDrawFooterCell(args);
                 if (args.Handled) continue;
                 args.DrawBackground();
@@ -98,7 +98,7 @@ namespace DevExpress.XtraGrid
         {
             if (Widok == null) return;
             var args = new RowCellCustomDrawEventArgs(uchwyt, (Columns.GridColumn)k, wartosc, Convert.ToString(e.Value),
-                new GridAppearance { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor });
+                new DevExpress.Utils.AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor });
             Widok.WywolajCustomDraw(args);
             if (args.Appearance.BackColor != e.CellStyle.BackColor)
                 e.CellStyle.SelectionBackColor = ControlPaint.Dark(args.Appearance.BackColor);

@@ -7,6 +7,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Drawing;
 using DevExpress.XtraGrid.Views.Base;
@@ -46,22 +47,6 @@ namespace DevExpress.XtraGrid.Drawing
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    /// <summary>Colours (and text drawing) of a cell being drawn.</summary>
-    public class GridAppearance
-    {
-        public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
-        public Font Font { get; set; } = Control.DefaultFont;
-
-        public void DrawString(GraphicsCache cache, string text, Rectangle bounds, DevExpress.Utils.Text.Trimming trimming, DevExpress.Utils.Text.WordWrap wrap)
-        {
-            var f = new StringFormat { LineAlignment = StringAlignment.Center, Alignment = StringAlignment.Far };
-            f.Trimming = trimming == DevExpress.Utils.Text.Trimming.None ? StringTrimming.None : StringTrimming.EllipsisCharacter;
-            if (wrap == DevExpress.Utils.Text.WordWrap.NoWrap) f.FormatFlags |= StringFormatFlags.NoWrap;
-            using (var b = new SolidBrush(ForeColor)) cache.Graphics.DrawString(text, Font, b, bounds, f);
-        }
-    }
-
     public class CustomColumnSortEventArgs : EventArgs
     {
         internal CustomColumnSortEventArgs(GridColumn c, object v1, object v2, int i1, int i2)
@@ -78,13 +63,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class RowCellCustomDrawEventArgs : EventArgs
     {
-        internal RowCellCustomDrawEventArgs(int h, GridColumn c, object v, string tekst, GridAppearance a)
+        internal RowCellCustomDrawEventArgs(int h, GridColumn c, object v, string tekst, AppearanceObject a)
         { RowHandle = h; Column = c; CellValue = v; DisplayText = tekst; Appearance = a; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public object CellValue { get; }
         public string DisplayText { get; set; }
-        public GridAppearance Appearance { get; }
+        public AppearanceObject Appearance { get; }
         public bool Handled { get; set; }
     }
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
@@ -171,12 +156,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class FooterCellCustomDrawEventArgs : EventArgs
     {
-        internal FooterCellCustomDrawEventArgs(GridColumn c, Rectangle r, Graphics g, GridAppearance a)
+        internal FooterCellCustomDrawEventArgs(GridColumn c, Rectangle r, Graphics g, AppearanceObject a)
         { Column = c; Bounds = r; Cache = new GraphicsCache(g); Appearance = a; }
         public GridColumn Column { get; }
         public Rectangle Bounds { get; }
         public GraphicsCache Cache { get; }
-        public GridAppearance Appearance { get; }
+        public AppearanceObject Appearance { get; }
         public FooterCellInfoArgs Info { get; } = new FooterCellInfoArgs();
         public bool Handled { get; set; }
         public void DrawBackground() { using (var b = new SolidBrush(Appearance.BackColor)) Cache.Graphics.FillRectangle(b, Bounds); }
